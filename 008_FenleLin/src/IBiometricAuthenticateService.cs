@@ -1,0 +1,13 @@
+using System.Threading.Tasks;
+using Xamarin.Forms;
+
+namespace FenleLin
+{
+    public interface IBiometricAuthenticateService
+    {
+        string GetAuthenticationType();
+        Task<bool?> AuthenticateUserIDWithTouchID();
+
+        bool fingerprintEnabled();
+    }
+}
