@@ -10,8 +10,6 @@ using Android.Runtime;
 using Android.Widget;
 using AndroidX.Core.App;
 using AndroidX.Core.Content;
-using FenleLin.Interface;
-using FenleLin.DependencyInterfaces;
 using Plugin.FirebasePushNotification;
 using System;
 using Xamarin.Forms;

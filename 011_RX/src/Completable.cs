@@ -542,7 +542,7 @@ namespace RX {
     public static unsafe global::RX.Completable Error (global::Java.Lang.Throwable error) {
       try {
         JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-        __args [0] = new JniArgumentValue ((error == null) ? IntPtr.Zero : ((global::Java.Lang.Object) error).Handle);
+        __args [0] = new JniArgumentValue ((error == null) ? IntPtr.Zero : ((global::Java.Lang.Throwable) error).Handle);
         var __rm = _members.StaticMethods.InvokeObjectMethod ("error.(Ljava/lang/Throwable;)Lrx/Completable;", __args);
         return global::Java.Lang.Object.GetObject<global::RX.Completable> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
       } finally {

@@ -567,7 +567,7 @@ namespace RX
 		{
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((exception == null) ? IntPtr.Zero : ((global::Java.Lang.Object) exception).Handle);
+				__args [0] = new JniArgumentValue ((exception == null) ? IntPtr.Zero : ((global::Java.Lang.Throwable) exception).Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod ("error.(Ljava/lang/Throwable;)Lrx/Single;", __args);
 				return global::Java.Lang.Object.GetObject<global::RX.Single> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {

@@ -19,7 +19,7 @@ namespace Com.Facebook.Datasource {
 		
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.facebook.datasource']/class[@name='AbstractDataSource']/constructor[@name='AbstractDataSource' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		protected AbstractDataSource () : base (global::System.IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
+		protected unsafe AbstractDataSource () : base (global::System.IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
 		{
 			// When Java created the object first and then activated this managed peer, the handle
 			// is already set. Creating a second Java instance here would leave two Java objects
@@ -399,7 +399,7 @@ namespace Com.Facebook.Datasource {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// Passes the wrapper's own handle without creating a reference, so there is
 				// nothing to delete afterwards. A null throwable becomes a Java null.
-				__args [0] = new JniArgumentValue (throwable == null ? IntPtr.Zero : ((global::Java.Lang.Object) throwable).Handle);
+				__args [0] = new JniArgumentValue (throwable == null ? IntPtr.Zero : ((global::Java.Lang.Throwable) throwable).Handle);
 				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod ("setFailure.(Ljava/lang/Throwable;)Z", this, __args);
 				return __rm;
 			} finally {

@@ -50,6 +50,6 @@ namespace Com.Facebook.Imagepipeline.Bitmaps {
 			}
 		}
 
-		static readonly JniPeerMembers _members = new XAPeerMembers ("com/facebook/imagepipeline/bitmaps/PlatformBitmapFactoryProvider", typeof (PlatformBitmapFactoryProvider));
+		static readonly global::Java.Interop.JniPeerMembers _members = new XAPeerMembers ("com/facebook/imagepipeline/bitmaps/PlatformBitmapFactoryProvider", typeof (PlatformBitmapFactoryProvider));
 	}
 }

@@ -202,7 +202,7 @@ namespace Com.Facebook.Imagepipeline.Cache {
 		/// Binds this invoker to the Java interface name so member lookups and type checks resolve
 		/// against CacheKeyFactory.
 		/// </summary>
-		static readonly JniPeerMembers _members = new XAPeerMembers ("com/facebook/imagepipeline/cache/CacheKeyFactory", typeof (ICacheKeyFactoryInvoker));
+		static readonly global::Java.Interop.JniPeerMembers _members = new XAPeerMembers ("com/facebook/imagepipeline/cache/CacheKeyFactory", typeof (ICacheKeyFactoryInvoker));
 		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
 			get { return _members; }
 		}

@@ -42,7 +42,7 @@ namespace Com.Facebook.Imagepipeline.Cache
 		/// </summary>
 		static readonly global::Java.Interop.JniPeerMembers _members = new XAPeerMembers ("com/facebook/imagepipeline/cache/StagingArea", typeof (StagingArea));
 
-		public static global::Com.Facebook.Imagepipeline.Cache.StagingArea Instance {
+		public static unsafe global::Com.Facebook.Imagepipeline.Cache.StagingArea Instance {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.facebook.imagepipeline.cache']/class[@name='StagingArea']/method[@name='getInstance' and count(parameter)=0]"
 			[Register ("getInstance", "()Lcom/facebook/imagepipeline/cache/StagingArea;", "")]
 			get {

@@ -147,11 +147,11 @@ namespace Com.Facebook.Imagepipeline.Debug {
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue ((object?) p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
 			// A null throwable goes to Java as a null reference.
-			__args [1] = new JValue ((object?) p1 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+			__args [1] = new JValue ((object?) p1 == null ? IntPtr.Zero : ((global::Java.Lang.Throwable) p1).Handle);
 			JNIEnv.CallVoidMethod  (Handle, id_trackCloseableReferenceLeak_Lcom_facebook_common_references_SharedReference_Ljava_lang_Throwable_, __args);
 		}
 
-		static readonly JniPeerMembers _members = new XAPeerMembers ("com/facebook/imagepipeline/debug/CloseableReferenceLeakTracker", typeof (ICloseableReferenceLeakTrackerInvoker));
+		static readonly global::Java.Interop.JniPeerMembers _members = new XAPeerMembers ("com/facebook/imagepipeline/debug/CloseableReferenceLeakTracker", typeof (ICloseableReferenceLeakTrackerInvoker));
 
 		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
 			get { return _members; }

@@ -161,7 +161,7 @@ namespace Com.Facebook.Imagepipeline.Debug {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				// Either argument may be null, and each is sent to Java as a null reference.
 				__args [0] = new JniArgumentValue ((reference == null) ? IntPtr.Zero : ((global::Java.Lang.Object) reference).Handle);
-				__args [1] = new JniArgumentValue ((stacktrace == null) ? IntPtr.Zero : ((global::Java.Lang.Object) stacktrace).Handle);
+				__args [1] = new JniArgumentValue ((stacktrace == null) ? IntPtr.Zero : ((global::Java.Lang.Throwable) stacktrace).Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 				// Both arguments are passed as raw handles, so both must stay reachable until the

@@ -78,7 +78,7 @@ namespace Com.Facebook.Imagepipeline.Decoder {
 				// TransferLocalRef gives the returned local reference to the new wrapper, which
 				// releases it. A null Java result comes back as a null managed reference, so
 				// callers must handle a null image.
-				global::Com.Facebook.Imagepipeline.Image.CloseableImage __ret = global::Java.Lang.Object.GetObject<global::Com.Facebook.Imagepipeline.Image.CloseableImage> (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args), JniHandleOwnership.TransferLocalRef);
+				global::Com.Facebook.Imagepipeline.Image.CloseableImage __ret = global::Java.Lang.Object.GetObject<global::Com.Facebook.Imagepipeline.Image.CloseableImage> (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args).Handle, JniHandleOwnership.TransferLocalRef);
 				return __ret;
 			} finally {
 				// The wrappers stay reachable until the Java call returns. Without this, a
@@ -126,7 +126,7 @@ namespace Com.Facebook.Imagepipeline.Decoder {
 				__args [1] = new JniArgumentValue (length);
 				__args [2] = new JniArgumentValue ((qualityInfo == null) ? IntPtr.Zero : ((global::Java.Lang.Object) qualityInfo).Handle);
 				__args [3] = new JniArgumentValue ((options == null) ? IntPtr.Zero : ((global::Java.Lang.Object) options).Handle);
-				global::Com.Facebook.Imagepipeline.Image.CloseableImage __ret = global::Java.Lang.Object.GetObject<global::Com.Facebook.Imagepipeline.Image.CloseableImage> (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args), JniHandleOwnership.TransferLocalRef);
+				global::Com.Facebook.Imagepipeline.Image.CloseableImage __ret = global::Java.Lang.Object.GetObject<global::Com.Facebook.Imagepipeline.Image.CloseableImage> (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args).Handle, JniHandleOwnership.TransferLocalRef);
 				return __ret;
 			} finally {
 				// The wrappers are kept reachable until Java returns, so their handles in __args
@@ -173,7 +173,7 @@ namespace Com.Facebook.Imagepipeline.Decoder {
 				__args [1] = new JniArgumentValue (length);
 				__args [2] = new JniArgumentValue ((qualityInfo == null) ? IntPtr.Zero : ((global::Java.Lang.Object) qualityInfo).Handle);
 				__args [3] = new JniArgumentValue ((options == null) ? IntPtr.Zero : ((global::Java.Lang.Object) options).Handle);
-				global::Com.Facebook.Imagepipeline.Image.CloseableImage __ret = global::Java.Lang.Object.GetObject<global::Com.Facebook.Imagepipeline.Image.CloseableImage> (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args), JniHandleOwnership.TransferLocalRef);
+				global::Com.Facebook.Imagepipeline.Image.CloseableImage __ret = global::Java.Lang.Object.GetObject<global::Com.Facebook.Imagepipeline.Image.CloseableImage> (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args).Handle, JniHandleOwnership.TransferLocalRef);
 				return __ret;
 			} finally {
 				// The wrappers are kept reachable until Java returns, so their handles in __args
@@ -222,7 +222,7 @@ namespace Com.Facebook.Imagepipeline.Decoder {
 				__args [3] = new JniArgumentValue ((options == null) ? IntPtr.Zero : ((global::Java.Lang.Object) options).Handle);
 				// The wrapper type must match the declared Java return type,
 				// CloseableStaticBitmap. The local reference is owned by the wrapper.
-				global::Com.Facebook.Imagepipeline.Image.CloseableStaticBitmap __ret = global::Java.Lang.Object.GetObject<global::Com.Facebook.Imagepipeline.Image.CloseableStaticBitmap> (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args), JniHandleOwnership.TransferLocalRef);
+				global::Com.Facebook.Imagepipeline.Image.CloseableStaticBitmap __ret = global::Java.Lang.Object.GetObject<global::Com.Facebook.Imagepipeline.Image.CloseableStaticBitmap> (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args).Handle, JniHandleOwnership.TransferLocalRef);
 				return __ret;
 			} finally {
 				// The wrappers are kept reachable until Java returns, so their handles in __args
@@ -267,7 +267,7 @@ namespace Com.Facebook.Imagepipeline.Decoder {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue ((encodedImage == null) ? IntPtr.Zero : ((global::Java.Lang.Object) encodedImage).Handle);
 				__args [1] = new JniArgumentValue ((options == null) ? IntPtr.Zero : ((global::Java.Lang.Object) options).Handle);
-				global::Com.Facebook.Imagepipeline.Image.CloseableStaticBitmap __ret = global::Java.Lang.Object.GetObject<global::Com.Facebook.Imagepipeline.Image.CloseableStaticBitmap> (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args), JniHandleOwnership.TransferLocalRef);
+				global::Com.Facebook.Imagepipeline.Image.CloseableStaticBitmap __ret = global::Java.Lang.Object.GetObject<global::Com.Facebook.Imagepipeline.Image.CloseableStaticBitmap> (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args).Handle, JniHandleOwnership.TransferLocalRef);
 				return __ret;
 			} finally {
 				// The wrappers are kept reachable until Java returns, so their handles in __args

@@ -206,7 +206,7 @@ namespace Com.Facebook.Imagepipeline.Producers {
 		}
 
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public BaseConsumer () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe BaseConsumer () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// Handle is already set when the Java side started construction and is activating this
 			// peer. Creating another Java object here would leave two.

@@ -46,7 +46,7 @@ namespace Com.Facebook.Imagepipeline.Producers
     }
 
     [global::Android.Runtime.Register(".ctor", "()V", "")]
-    public BaseProducerContextCallbacks() :
+    public unsafe BaseProducerContextCallbacks() :
             base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
     {
       // A non-zero handle means the Java peer already exists, for example when Java created the
@@ -101,7 +101,7 @@ namespace Com.Facebook.Imagepipeline.Producers
     /// the Java method exactly, or the override is never connected.
     /// </summary>
     [global::Android.Runtime.Register ("onCancellationRequested", "()V", "GetOnCancellationRequestedHandler")]
-    public virtual void OnCancellationRequested ()
+    public virtual unsafe void OnCancellationRequested ()
     {
       try {
         const string __id = "onCancellationRequested.()V";
@@ -127,7 +127,7 @@ namespace Com.Facebook.Imagepipeline.Producers
     }
 
     [global::Android.Runtime.Register ("onIsIntermediateResultExpectedChanged", "()V", "GetOnIsIntermediateResultExpectedChangedHandler")]
-    public virtual void OnIsIntermediateResultExpectedChanged ()
+    public virtual unsafe void OnIsIntermediateResultExpectedChanged ()
     {
       try {
         const string __id = "onIsIntermediateResultExpectedChanged.()V";
@@ -151,7 +151,7 @@ namespace Com.Facebook.Imagepipeline.Producers
     }
 
     [global::Android.Runtime.Register ("onIsPrefetchChanged", "()V", "GetOnIsPrefetchChangedHandler")]
-    public virtual void OnIsPrefetchChanged ()
+    public virtual unsafe void OnIsPrefetchChanged ()
     {
       try {
         const string __id = "onIsPrefetchChanged.()V";
@@ -175,7 +175,7 @@ namespace Com.Facebook.Imagepipeline.Producers
     }
 
     [global::Android.Runtime.Register ("onPriorityChanged", "()V", "GetOnPriorityChangedHandler")]
-    public virtual void OnPriorityChanged ()
+    public virtual unsafe void OnPriorityChanged ()
     {
       try {
         const string __id = "onPriorityChanged.()V";

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Android.Runtime;
+using Java.Interop;
 
 namespace Com.Facebook.React.Bridge {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.facebook.react.bridge']/class[@name='BaseJavaModule']"

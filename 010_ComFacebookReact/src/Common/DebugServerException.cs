@@ -64,7 +64,7 @@ namespace Com.Facebook.React.Common {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue (native_detailMessage);
 				// A null cause is passed to Java as a null reference rather than throwing here.
-				__args [1] = new JniArgumentValue (throwable == null ? IntPtr.Zero : ((global::Java.Lang.Object) throwable).Handle);
+				__args [1] = new JniArgumentValue (throwable == null ? IntPtr.Zero : ((global::Java.Lang.Throwable) throwable).Handle);
 				var __r = _members.InstanceMethods.StartCreateInstance ("(Ljava/lang/String;Ljava/lang/Throwable;)V", this.GetType (), __args);
 				// The wrapper takes over the local reference of the new Java exception.
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
@@ -89,7 +89,7 @@ namespace Com.Facebook.React.Common {
 				__args [1] = new JniArgumentValue (native_reason);
 				__args [2] = new JniArgumentValue (native_extra);
 				// A null cause is forwarded to Java as null.
-				__args [3] = new JniArgumentValue (t == null ? IntPtr.Zero : ((global::Java.Lang.Object) t).Handle);
+				__args [3] = new JniArgumentValue (t == null ? IntPtr.Zero : ((global::Java.Lang.Throwable) t).Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod ("makeGeneric.(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/Throwable;)Lcom/facebook/react/common/DebugServerException;", __args);
 				// Returns the existing managed wrapper if one is already tied to this Java object,
 				// otherwise a new one; the local reference is consumed either way.
@@ -113,7 +113,7 @@ namespace Com.Facebook.React.Common {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [3];
 				__args [0] = new JniArgumentValue (native_url);
 				__args [1] = new JniArgumentValue (native_reason);
-				__args [2] = new JniArgumentValue (t == null ? IntPtr.Zero : ((global::Java.Lang.Object) t).Handle);
+				__args [2] = new JniArgumentValue (t == null ? IntPtr.Zero : ((global::Java.Lang.Throwable) t).Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod ("makeGeneric.(Ljava/lang/String;Ljava/lang/String;Ljava/lang/Throwable;)Lcom/facebook/react/common/DebugServerException;", __args);
 				return global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Common.DebugServerException> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {

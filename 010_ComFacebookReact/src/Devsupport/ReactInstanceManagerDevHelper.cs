@@ -7,7 +7,7 @@ namespace Com.Facebook.React.Devsupport
 {
     // Metadata.xml XPath interface reference: path="/api/package[@name='com.facebook.react.devsupport']/interface[@name='ReactInstanceManagerDevHelper']"
     [Register ("com/facebook/react/devsupport/ReactInstanceManagerDevHelper", "", "Com.Facebook.React.Devsupport.IReactInstanceManagerDevHelperInvoker")]
-    internal interface IReactInstanceManagerDevHelper : IJavaObject {
+    public interface IReactInstanceManagerDevHelper : IJavaObject {
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.facebook.react.devsupport']/interface[@name='ReactInstanceManagerDevHelper']/method[@name='getCurrentActivity' and count(parameter)=0]"
         [Register ("getCurrentActivity", "()Landroid/app/Activity;", "GetGetCurrentActivityHandler:Com.Facebook.React.Devsupport.IReactInstanceManagerDevHelperInvoker, react-native-0.61.5-galleno.2")]

@@ -90,7 +90,7 @@ namespace Com.Facebook.React.Devsupport {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// A null exception is sent to Java as a null reference; how that is handled is up
 				// to the Java method.
-				__args [0] = new JniArgumentValue ((exception == null) ? IntPtr.Zero : ((global::Java.Lang.Object) exception).Handle);
+				__args [0] = new JniArgumentValue ((exception == null) ? IntPtr.Zero : ((global::Java.Lang.Throwable) exception).Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
 				// The returned local reference is handed over and released here; each element is
 				// wrapped as a managed frame.

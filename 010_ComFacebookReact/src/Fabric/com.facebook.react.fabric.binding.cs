@@ -41,7 +41,7 @@ namespace Com.Facebook.React.Fabric {
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.facebook.react.fabric']/class[@name='Binding']/constructor[@name='Binding' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public Binding () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe Binding () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// If the Java side is already building this peer, the handle is set and no second Java
 			// object may be made.

@@ -37,7 +37,7 @@ namespace Com.Facebook.React.Fabric {
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.facebook.react.fabric']/class[@name='ComponentFactoryDelegate']/constructor[@name='ComponentFactoryDelegate' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public ComponentFactoryDelegate () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe ComponentFactoryDelegate () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A handle that is already set means the Java side is constructing this peer, so no
 			// second Java object is made.

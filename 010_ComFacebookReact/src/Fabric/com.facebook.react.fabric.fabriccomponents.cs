@@ -37,7 +37,7 @@ namespace Com.Facebook.React.Fabric {
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.facebook.react.fabric']/class[@name='FabricComponents']/constructor[@name='FabricComponents' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public FabricComponents () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe FabricComponents () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A set handle means the Java side already owns construction of this peer, so nothing
 			// more is created here.

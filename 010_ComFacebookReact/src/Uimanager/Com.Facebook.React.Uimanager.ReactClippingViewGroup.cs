@@ -7,7 +7,7 @@ namespace Com.Facebook.React.Uimanager
 
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.facebook.react.uimanager']/interface[@name='ReactClippingViewGroup']"
 	[global::Android.Runtime.Register ("com/facebook/react/uimanager/ReactClippingViewGroup", DoNotGenerateAcw=true)]
-	public interface IReactClippingViewGroup : global::Java.Interop.IJavaPeerable {
+	public interface IReactClippingViewGroup : global::Android.Runtime.IJavaObject, global::Java.Interop.IJavaPeerable {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.facebook.react.uimanager']/interface[@name='ReactClippingViewGroup']/method[@name='getRemoveClippedSubviews' and count(parameter)=0]"
 		[global::Android.Runtime.Register ("getRemoveClippedSubviews", "()Z", "GetGetRemoveClippedSubviewsHandler:Com.Facebook.React.Uimanager.IReactClippingViewGroupInvoker, react-native-0.61.5-galleno.2")]

@@ -7,7 +7,7 @@ namespace Com.Facebook.React.Uimanager
 
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.facebook.react.uimanager']/interface[@name='ReactCompoundView']"
 	[global::Android.Runtime.Register ("com/facebook/react/uimanager/ReactCompoundView", DoNotGenerateAcw=true)]
-	public interface IReactCompoundView : global::Java.Interop.IJavaPeerable {
+	public interface IReactCompoundView : global::Android.Runtime.IJavaObject, global::Java.Interop.IJavaPeerable {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.facebook.react.uimanager']/interface[@name='ReactCompoundView']/method[@name='reactTagForTouch' and count(parameter)=2 and parameter[1][@type='float'] and parameter[2][@type='float']]"
 		[global::Android.Runtime.Register ("reactTagForTouch", "(FF)I", "GetReactTagForTouch_FFHandler:Com.Facebook.React.Uimanager.IReactCompoundViewInvoker, react-native-0.61.5-galleno.2")]

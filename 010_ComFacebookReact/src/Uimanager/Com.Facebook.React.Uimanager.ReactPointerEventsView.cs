@@ -7,7 +7,7 @@ namespace Com.Facebook.React.Uimanager
 
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.facebook.react.uimanager']/interface[@name='ReactPointerEventsView']"
 	[global::Android.Runtime.Register ("com/facebook/react/uimanager/ReactPointerEventsView", DoNotGenerateAcw=true)]
-	public interface IReactPointerEventsView : global::Java.Interop.IJavaPeerable {
+	public interface IReactPointerEventsView : global::Android.Runtime.IJavaObject, global::Java.Interop.IJavaPeerable {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.facebook.react.uimanager']/interface[@name='ReactPointerEventsView']/method[@name='getPointerEvents' and count(parameter)=0]"
 		[global::Android.Runtime.Register ("getPointerEvents", "()Lcom/facebook/react/uimanager/PointerEvents;", "GetGetPointerEventsHandler:Com.Facebook.React.Uimanager.IReactPointerEventsViewInvoker, react-native-0.61.5-galleno.2")]

@@ -11,7 +11,7 @@ namespace Com.Facebook.React.Uimanager {
 		public static global::Java.Util.IComparator Comparator {
 			// Each read fetches the Java static field again; Transfer gives the returned local
 			// reference to the new wrapper, so it is released with that wrapper.
-			get { return global::Java.Lang.Object.GetObject<global::Java.Util.IComparator>(_members.StaticFields.GetObjectValue ("COMPARATOR.Ljava/util/Comparator;").Handle, JniHandleOwnership.Transfer); }
+			get { return global::Java.Lang.Object.GetObject<global::Java.Util.IComparator>(_members.StaticFields.GetObjectValue ("COMPARATOR.Ljava/util/Comparator;").Handle, JniHandleOwnership.TransferLocalRef); }
 			set {
 				// This makes a new local reference just for the call. The finally deletes it so
 				// repeated sets do not fill the JNI local reference table. A null value is stored

@@ -407,6 +407,44 @@ namespace Com.Facebook.React.Uimanager {
 		}
 #pragma warning restore 0169
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.facebook.react.uimanager']/class[@name='NativeViewHierarchyManager']/method[@name='manageChildren' and count(parameter)=5 and parameter[1][@type='int'] and parameter[2][@type='int[]'] and parameter[3][@type='com.facebook.react.uimanager.ViewAtIndex[]'] and parameter[4][@type='int[]'] and parameter[5][@type='int[]']]"
+		[Register ("manageChildren", "(I[I[Lcom/facebook/react/uimanager/ViewAtIndex;[I[I)V", "GetManageChildren_IarrayIarrayLcom_facebook_react_uimanager_ViewAtIndex_arrayIarrayIHandler")]
+		public virtual unsafe void ManageChildren (int tag, int[] indicesToRemove, global::Com.Facebook.React.Uimanager.ViewAtIndex[] viewsToAdd, int[] tagsToDelete, int[] indicesToDelete)
+		{
+			const string __id = "manageChildren.(I[I[Lcom/facebook/react/uimanager/ViewAtIndex;[I[I)V";
+			IntPtr native_indicesToRemove = JNIEnv.NewArray (indicesToRemove);
+			IntPtr native_viewsToAdd = JNIEnv.NewArray (viewsToAdd);
+			IntPtr native_tagsToDelete = JNIEnv.NewArray (tagsToDelete);
+			IntPtr native_indicesToDelete = JNIEnv.NewArray (indicesToDelete);
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [5];
+				__args [0] = new JniArgumentValue (tag);
+				__args [1] = new JniArgumentValue (native_indicesToRemove);
+				__args [2] = new JniArgumentValue (native_viewsToAdd);
+				__args [3] = new JniArgumentValue (native_tagsToDelete);
+				__args [4] = new JniArgumentValue (native_indicesToDelete);
+				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+			} finally {
+				if (indicesToRemove != null) {
+					JNIEnv.CopyArray (native_indicesToRemove, indicesToRemove);
+					JNIEnv.DeleteLocalRef (native_indicesToRemove);
+				}
+				if (viewsToAdd != null) {
+					JNIEnv.CopyArray (native_viewsToAdd, viewsToAdd);
+					JNIEnv.DeleteLocalRef (native_viewsToAdd);
+				}
+				if (tagsToDelete != null) {
+					JNIEnv.CopyArray (native_tagsToDelete, tagsToDelete);
+					JNIEnv.DeleteLocalRef (native_tagsToDelete);
+				}
+				if (indicesToDelete != null) {
+					JNIEnv.CopyArray (native_indicesToDelete, indicesToDelete);
+					JNIEnv.DeleteLocalRef (native_indicesToDelete);
+				}
+				global::System.GC.KeepAlive (viewsToAdd);
+			}
+		}
+
 		static Delegate cb_measure_IarrayI;
 #pragma warning disable 0169
 		static Delegate GetMeasure_IarrayIHandler ()

@@ -34,7 +34,7 @@ namespace Com.Facebook.React.Uimanager {
 		public unsafe ReactInvalidPropertyException (string property, string value, string expectedValues) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// Skips creating a Java object when one is already bound to this wrapper.
-			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+			if (Handle != IntPtr.Zero)
 				return;
 
 			// All three strings are converted before the try so the finally can free each local

@@ -52,7 +52,7 @@ namespace Com.Facebook.React.Uimanager
         }
 
         [Register (".ctor", "()V", "")]
-        public ViewHierarchyDumper () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe ViewHierarchyDumper () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // Skips creating a new Java object when a Java-side subclass has already supplied the
             // handle.

@@ -294,5 +294,10 @@ namespace RX.Observables
 		protected AsyncOnSubscribe (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
+
+		public void Call (global::Java.Lang.Object p0)
+		{
+			Call (global::Android.Runtime.Extensions.JavaCast<global::RX.Subscriber> (p0));
+		}
 	}
 }

@@ -2,7 +2,7 @@ using Android.Runtime;
 using ICollection = System.Collections.ICollection;
 using IEnumerable = System.Collections.IEnumerable;
 using IIterable = Java.Lang.IIterable;
-using JavaDictionary = Java.Util.IDictionary;
+using JavaDictionary = Android.Runtime.JavaDictionary;
 using IList = System.Collections.IList;
 using JavaSet = Java.Util.ISet;
 using JavaCollection = Java.Util.ICollection;

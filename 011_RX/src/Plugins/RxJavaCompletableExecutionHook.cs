@@ -43,7 +43,7 @@ namespace RX.Plugins
 
         // Metadata.xml XPath constructor reference: path="/api/package[@name='rx.plugins']/class[@name='RxJavaCompletableExecutionHook']/constructor[@name='RxJavaCompletableExecutionHook' and count(parameter)=0]"
         [Register(".ctor", "()V", "")]
-        public RxJavaCompletableExecutionHook()
+        public unsafe RxJavaCompletableExecutionHook()
             : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // Already bound when Java created the instance first. Building a second Java object

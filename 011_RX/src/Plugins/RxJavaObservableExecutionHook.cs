@@ -174,7 +174,7 @@ namespace RX.Plugins
 		{
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((e == null) ? IntPtr.Zero : ((global::Java.Lang.Object) e).Handle);
+				__args [0] = new JniArgumentValue ((e == null) ? IntPtr.Zero : ((global::Java.Lang.Throwable) e).Handle);
 				JniObjectReference __result = _members.InstanceMethods.InvokeVirtualObjectMethod ("onSubscribeError.(Ljava/lang/Throwable;)Ljava/lang/Throwable;", this, __args);
 				return global::Java.Lang.Object.GetObject<global::Java.Lang.Throwable> (__result.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {

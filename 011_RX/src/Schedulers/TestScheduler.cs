@@ -53,7 +53,7 @@ namespace RX.Schedulers
 
         // Metadata.xml XPath constructor reference: path="/api/package[@name='rx.schedulers']/class[@name='TestScheduler']/constructor[@name='TestScheduler' and count(parameter)=0]"
         [Register(".ctor", "()V", "")]
-        public TestScheduler()
+        public unsafe TestScheduler()
             : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // A handle is already set when the Java side created this peer first. Building another

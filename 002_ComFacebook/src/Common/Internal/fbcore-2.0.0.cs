@@ -50,7 +50,7 @@ namespace Com.Facebook.Common.Internal {
 				var __args = stackalloc JniArgumentValue [1];
 				// A null argument is passed to Java as a null reference (IntPtr.Zero). Whatever
 				// the Java method does with null is what the caller gets.
-				__args [0] = new JniArgumentValue (throwable == null ? IntPtr.Zero : ((global::Java.Lang.Object) throwable).Handle);
+				__args [0] = new JniArgumentValue (throwable == null ? IntPtr.Zero : ((global::Java.Lang.Throwable) throwable).Handle);
 				// The __id text must match the Register signature above character for character,
 				// because the method is looked up by name and JNI signature. A mismatch fails only
 				// when the call is made, not at build time.
@@ -72,7 +72,7 @@ namespace Com.Facebook.Common.Internal {
 			const string __id = "getRootCause.(Ljava/lang/Throwable;)Ljava/lang/Throwable;";
 			try {
 				var __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (throwable == null ? IntPtr.Zero : ((global::Java.Lang.Object) throwable).Handle);
+				__args [0] = new JniArgumentValue (throwable == null ? IntPtr.Zero : ((global::Java.Lang.Throwable) throwable).Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
 				// The null-forgiving operator only silences the compiler. If Java returns null,
 				// the caller still receives null despite the non-nullable return type.
@@ -88,7 +88,7 @@ namespace Com.Facebook.Common.Internal {
 			const string __id = "getStackTraceAsString.(Ljava/lang/Throwable;)Ljava/lang/String;";
 			try {
 				var __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (throwable == null ? IntPtr.Zero : ((global::Java.Lang.Object) throwable).Handle);
+				__args [0] = new JniArgumentValue (throwable == null ? IntPtr.Zero : ((global::Java.Lang.Throwable) throwable).Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
 				// The Java string is copied into a managed string, and the local reference is
 				// released as part of the transfer.
@@ -106,7 +106,7 @@ namespace Com.Facebook.Common.Internal {
 				var __args = stackalloc JniArgumentValue [1];
 				// The parameter is declared non-nullable, yet null is still turned into a Java
 				// null rather than rejected on the managed side.
-				__args [0] = new JniArgumentValue (throwable == null ? IntPtr.Zero : ((global::Java.Lang.Object) throwable).Handle);
+				__args [0] = new JniArgumentValue (throwable == null ? IntPtr.Zero : ((global::Java.Lang.Throwable) throwable).Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
 				return global::Java.Lang.Object.GetObject<global::Java.Lang.RuntimeException> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			} finally {
@@ -123,7 +123,7 @@ namespace Com.Facebook.Common.Internal {
 				// The stackalloc size must equal the number of JNI parameters in the signature.
 				// Every slot is filled before the call.
 				var __args = stackalloc JniArgumentValue [2];
-				__args [0] = new JniArgumentValue (throwable == null ? IntPtr.Zero : ((global::Java.Lang.Object) throwable).Handle);
+				__args [0] = new JniArgumentValue (throwable == null ? IntPtr.Zero : ((global::Java.Lang.Throwable) throwable).Handle);
 				__args [1] = new JniArgumentValue (declaredType == null ? IntPtr.Zero : ((global::Java.Lang.Object) declaredType).Handle);
 				// Any exception the Java method raises surfaces on the managed side after this
 				// call. The finally block still runs first, so the arguments stay alive until the
@@ -141,7 +141,7 @@ namespace Com.Facebook.Common.Internal {
 			const string __id = "propagateIfPossible.(Ljava/lang/Throwable;)V";
 			try {
 				var __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (throwable == null ? IntPtr.Zero : ((global::Java.Lang.Object) throwable).Handle);
+				__args [0] = new JniArgumentValue (throwable == null ? IntPtr.Zero : ((global::Java.Lang.Throwable) throwable).Handle);
 				_members.StaticMethods.InvokeVoidMethod (__id, __args);
 			} finally {
 				GC.KeepAlive (throwable);
@@ -155,7 +155,7 @@ namespace Com.Facebook.Common.Internal {
 			const string __id = "propagateIfPossible.(Ljava/lang/Throwable;Ljava/lang/Class;)V";
 			try {
 				var __args = stackalloc JniArgumentValue [2];
-				__args [0] = new JniArgumentValue (throwable == null ? IntPtr.Zero : ((global::Java.Lang.Object) throwable).Handle);
+				__args [0] = new JniArgumentValue (throwable == null ? IntPtr.Zero : ((global::Java.Lang.Throwable) throwable).Handle);
 				__args [1] = new JniArgumentValue (declaredType == null ? IntPtr.Zero : ((global::Java.Lang.Object) declaredType).Handle);
 				_members.StaticMethods.InvokeVoidMethod (__id, __args);
 			} finally {
@@ -171,7 +171,7 @@ namespace Com.Facebook.Common.Internal {
 			const string __id = "propagateIfPossible.(Ljava/lang/Throwable;Ljava/lang/Class;Ljava/lang/Class;)V";
 			try {
 				var __args = stackalloc JniArgumentValue [3];
-				__args [0] = new JniArgumentValue (throwable == null ? IntPtr.Zero : ((global::Java.Lang.Object) throwable).Handle);
+				__args [0] = new JniArgumentValue (throwable == null ? IntPtr.Zero : ((global::Java.Lang.Throwable) throwable).Handle);
 				__args [1] = new JniArgumentValue (declaredType1 == null ? IntPtr.Zero : ((global::Java.Lang.Object) declaredType1).Handle);
 				__args [2] = new JniArgumentValue (declaredType2 == null ? IntPtr.Zero : ((global::Java.Lang.Object) declaredType2).Handle);
 				// The order of the arguments must follow the signature: the throwable first, then
@@ -434,7 +434,7 @@ namespace Com.Facebook.Common.File {
 					var __args = stackalloc JniArgumentValue [2];
 					__args [0] = new JniArgumentValue (native_message);
 					// A null innerException becomes a Java null cause.
-					__args [1] = new JniArgumentValue (innerException == null ? IntPtr.Zero : ((global::Java.Lang.Object) innerException).Handle);
+					__args [1] = new JniArgumentValue (innerException == null ? IntPtr.Zero : ((global::Java.Lang.Throwable) innerException).Handle);
 					var __rm = _members.InstanceMethods.StartCreateInstance ("(Ljava/lang/String;Ljava/lang/Throwable;)V", GetType (), __args);
 					SetHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 					_members.InstanceMethods.FinishCreateInstance ("(Ljava/lang/String;Ljava/lang/Throwable;)V", this, __args);
@@ -588,7 +588,7 @@ namespace Com.Facebook.Common.File {
 				try {
 					var __args = stackalloc JniArgumentValue [2];
 					__args [0] = new JniArgumentValue (native_message);
-					__args [1] = new JniArgumentValue (innerException == null ? IntPtr.Zero : ((global::Java.Lang.Object) innerException).Handle);
+					__args [1] = new JniArgumentValue (innerException == null ? IntPtr.Zero : ((global::Java.Lang.Throwable) innerException).Handle);
 					var __rm = _members.InstanceMethods.StartCreateInstance ("(Ljava/lang/String;Ljava/lang/Throwable;)V", GetType (), __args);
 					SetHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 					_members.InstanceMethods.FinishCreateInstance ("(Ljava/lang/String;Ljava/lang/Throwable;)V", this, __args);

@@ -31,7 +31,7 @@ namespace Com.Facebook.Common.Util {
 		}
 
 		[Register(".ctor", "()V", "")]
-		public Hex() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer) {
+		public unsafe Hex() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer) {
 			const string id = "()V";
 			// When the runtime builds this wrapper around an existing Java object, the handle is
 			// already set and no second Java instance is created.

@@ -28,7 +28,7 @@ namespace Com.Facebook.Common.Util {
 		}
 
 		[Register(".ctor", "()V", "")]
-		public SecureHashUtil() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer) {
+		public unsafe SecureHashUtil() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer) {
 			const string id = "()V";
 			if (Handle != IntPtr.Zero)
 				return;

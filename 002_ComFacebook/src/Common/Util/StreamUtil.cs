@@ -28,7 +28,7 @@ namespace Com.Facebook.Common.Util {
 		}
 
 		[Register(".ctor", "()V", "")]
-		public StreamUtil() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer) {
+		public unsafe StreamUtil() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer) {
 			const string id = "()V";
 			if (Handle != IntPtr.Zero)
 				return;

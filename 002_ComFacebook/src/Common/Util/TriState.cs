@@ -53,18 +53,18 @@ namespace Com.Facebook.Common.Util {
 		internal TriState(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) {
 		}
 
-		public int DbValue {
+		public unsafe int DbValue {
 			[Register("getDbValue", "()I", "")]
 			get { return _members.InstanceMethods.InvokeAbstractInt32Method("getDbValue.()I", this, null); }
 		}
 
-		public bool IsSet {
+		public unsafe bool IsSet {
 			[Register("isSet", "()Z", "")]
 			get { return _members.InstanceMethods.InvokeAbstractBooleanMethod("isSet.()Z", this, null); }
 		}
 
 		[Register("asBoolean", "()Z", "")]
-		public bool AsBoolean() {
+		public unsafe bool AsBoolean() {
 			return _members.InstanceMethods.InvokeAbstractBooleanMethod("asBoolean.()Z", this, null);
 		}
 
@@ -76,7 +76,7 @@ namespace Com.Facebook.Common.Util {
 		}
 
 		[Register("asBooleanObject", "()Ljava/lang/Boolean;", "")]
-		public Java.Lang.Boolean AsBooleanObject() {
+		public unsafe Java.Lang.Boolean AsBooleanObject() {
 			JniObjectReference result = _members.InstanceMethods.InvokeAbstractObjectMethod("asBooleanObject.()Ljava/lang/Boolean;", this, null);
 			return GetObject<Java.Lang.Boolean>(result.Handle, JniHandleOwnership.TransferLocalRef);
 		}
@@ -124,7 +124,7 @@ namespace Com.Facebook.Common.Util {
 		}
 
 		[Register("values", "()[Lcom/facebook/common/util/TriState;", "")]
-		public static TriState[] Values() {
+		public static unsafe TriState[] Values() {
 			JniObjectReference result = _members.StaticMethods.InvokeObjectMethod("values.()[Lcom/facebook/common/util/TriState;", null);
 			return (TriState[])JNIEnv.GetArray(result.Handle, JniHandleOwnership.TransferLocalRef, typeof(TriState));
 		}

@@ -37,7 +37,7 @@ namespace Com.Facebook.Cache.Common {
 		/// for an instance that Java already created.
 		/// </summary>
 		[Register (".ctor", "()V", "")]
-		public WriterCallbacks () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe WriterCallbacks () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)
 				return;

@@ -568,7 +568,7 @@ namespace Com.Facebook.Cache.Disk
         /// below.
         /// </summary>
         [Register(".ctor", "()V", "")]
-        public DiskStorageDiskDumpInfo() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe DiskStorageDiskDumpInfo() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // A handle is already set when this runs as part of a subclass or a runtime-made peer.
             // Creating a second Java object then would orphan the first.

@@ -884,7 +884,7 @@ namespace Com.Facebook.React.Devsupport.Interfaces {
 			__args [0] = new JValue (native_p0);
 			// A null Throwable is passed as a Java null, and the message string is still created
 			// and freed.
-			__args [1] = new JValue (p1 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+			__args [1] = new JValue (p1 == null ? IntPtr.Zero : ((global::Java.Lang.Throwable) p1).Handle);
 			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_showNewJavaError_Ljava_lang_String_Ljava_lang_Throwable_, __args);
 			JNIEnv.DeleteLocalRef (native_p0);
 		}
@@ -1023,7 +1023,7 @@ namespace Com.Facebook.React.Devsupport.Interfaces {
 			JValue* __args = stackalloc JValue [1];
 			// A null exception reaches Java as null. Otherwise the wrapper's handle is passed as
 			// it is.
-			__args [0] = new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+			__args [0] = new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Throwable) p0).Handle);
 			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_handleException_Ljava_lang_Exception_, __args);
 		}
 		/// <summary>

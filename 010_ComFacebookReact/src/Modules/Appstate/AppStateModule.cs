@@ -98,7 +98,7 @@ namespace Com.Facebook.React.Modules.Appstate
             return JNIEnv.NewString(module.Name);
         }
 
-        public override string Name
+        public override unsafe string Name
         {
             [Register("getName", "()Ljava/lang/String;", "GetGetNameHandler")]
             get
@@ -179,7 +179,7 @@ namespace Com.Facebook.React.Modules.Appstate
         /// Called when host Activity is destroyed.
         /// </summary>
         [Register("onHostDestroy", "()V", "GetOnHostDestroyHandler")]
-        public virtual void OnHostDestroy()
+        public virtual unsafe void OnHostDestroy()
         {
             // A subclass override that skips the base call leaves the Java implementation unaware
             // of the destroy event.
@@ -203,7 +203,7 @@ namespace Com.Facebook.React.Modules.Appstate
         /// Called when host Activity is paused.
         /// </summary>
         [Register("onHostPause", "()V", "GetOnHostPauseHandler")]
-        public virtual void OnHostPause()
+        public virtual unsafe void OnHostPause()
         {
             // The same applies to pause. Without the base call, the Java implementation never sees
             // it.
@@ -227,7 +227,7 @@ namespace Com.Facebook.React.Modules.Appstate
         /// Called when host Activity is resumed.
         /// </summary>
         [Register("onHostResume", "()V", "GetOnHostResumeHandler")]
-        public virtual void OnHostResume()
+        public virtual unsafe void OnHostResume()
         {
             // The same applies to resume. Overrides should call base so the Java implementation
             // receives it.

@@ -53,7 +53,7 @@ namespace Com.Facebook.React.Modules.Blob
         }
 
         [Register(".ctor", "()V", "")]
-        public BlobProvider() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe BlobProvider() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // Construction started from Java can set the handle before this body runs. Creating a
             // second Java object then would leave the first without a wrapper.
@@ -141,7 +141,7 @@ namespace Com.Facebook.React.Modules.Blob
         }
 
         [Register("onCreate", "()Z", "")]
-        public override bool OnCreate()
+        public override unsafe bool OnCreate()
         {
             return _members.InstanceMethods.InvokeAbstractBooleanMethod("onCreate.()Z", this, null);
         }

@@ -90,7 +90,7 @@ namespace Com.Facebook.React.Modules.Blob
             return JNIEnv.NewString(module.Name);
         }
 
-        public override string Name
+        public override unsafe string Name
         {
             [Register("getName", "()Ljava/lang/String;", "GetGetNameHandler")]
             get

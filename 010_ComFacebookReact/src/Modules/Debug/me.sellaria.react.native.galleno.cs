@@ -91,7 +91,7 @@ namespace Com.Facebook.React.Modules.Debug
             return JNIEnv.NewString (__this.Name);
         }
 
-        public override string Name {
+        public override unsafe string Name {
             [Register ("getName", "()Ljava/lang/String;", "GetGetNameHandler")]
             get {
                 var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("getName.()Ljava/lang/String;", this, null);
@@ -113,7 +113,7 @@ namespace Com.Facebook.React.Modules.Debug
         }
 
         [Register ("startRecordingFps", "()V", "GetStartRecordingFpsHandler")]
-        public virtual void StartRecordingFps ()
+        public virtual unsafe void StartRecordingFps ()
         {
             _members.InstanceMethods.InvokeVirtualVoidMethod ("startRecordingFps.()V", this, null);
         }

@@ -93,7 +93,7 @@ namespace Com.Facebook.React.Modules.Debug
             return JNIEnv.NewString (__this.Name);
         }
 
-        public override string Name {
+        public override unsafe string Name {
             [Register ("getName", "()Ljava/lang/String;", "GetGetNameHandler")]
             get {
                 var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("getName.()Ljava/lang/String;", this, null);
@@ -115,7 +115,7 @@ namespace Com.Facebook.React.Modules.Debug
         }
 
         [Register ("reload", "()V", "GetReloadHandler")]
-        public virtual void Reload ()
+        public virtual unsafe void Reload ()
         {
             _members.InstanceMethods.InvokeVirtualVoidMethod ("reload.()V", this, null);
         }
@@ -238,7 +238,7 @@ namespace Com.Facebook.React.Modules.Debug
         /// original state.
         /// </summary>
         [Register ("toggleElementInspector", "()V", "GetToggleElementInspectorHandler")]
-        public virtual void ToggleElementInspector ()
+        public virtual unsafe void ToggleElementInspector ()
         {
             _members.InstanceMethods.InvokeVirtualVoidMethod ("toggleElementInspector.()V", this, null);
         }

@@ -127,7 +127,7 @@ namespace Com.Facebook.React.Modules.Deviceinfo
             return JNIEnv.NewString (__this.Name);
         }
 
-        public override string Name {
+        public override unsafe string Name {
             [Register ("getName", "()Ljava/lang/String;", "GetGetNameHandler")]
             get {
                 var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("getName.()Ljava/lang/String;", this, null);
@@ -155,7 +155,7 @@ namespace Com.Facebook.React.Modules.Deviceinfo
         }
 
         [Register ("emitUpdateDimensionsEvent", "()V", "GetEmitUpdateDimensionsEventHandler")]
-        public virtual void EmitUpdateDimensionsEvent ()
+        public virtual unsafe void EmitUpdateDimensionsEvent ()
         {
             // Calls Java virtually, so a Java-side override of emitUpdateDimensionsEvent also
             // takes effect.
@@ -180,7 +180,7 @@ namespace Com.Facebook.React.Modules.Deviceinfo
         }
 
         [Register ("onHostDestroy", "()V", "GetOnHostDestroyHandler")]
-        public virtual void OnHostDestroy ()
+        public virtual unsafe void OnHostDestroy ()
         {
             _members.InstanceMethods.InvokeVirtualVoidMethod ("onHostDestroy.()V", this, null);
         }
@@ -199,7 +199,7 @@ namespace Com.Facebook.React.Modules.Deviceinfo
         }
 
         [Register ("onHostPause", "()V", "GetOnHostPauseHandler")]
-        public virtual void OnHostPause ()
+        public virtual unsafe void OnHostPause ()
         {
             _members.InstanceMethods.InvokeVirtualVoidMethod ("onHostPause.()V", this, null);
         }
@@ -218,7 +218,7 @@ namespace Com.Facebook.React.Modules.Deviceinfo
         }
 
         [Register ("onHostResume", "()V", "GetOnHostResumeHandler")]
-        public virtual void OnHostResume ()
+        public virtual unsafe void OnHostResume ()
         {
             _members.InstanceMethods.InvokeVirtualVoidMethod ("onHostResume.()V", this, null);
         }

@@ -158,7 +158,7 @@ namespace Com.Facebook.React.Modules.Fresco {
 				__args [1] = new JniArgumentValue (native_producerName);
 				// The Throwable is passed by its existing handle, not a new reference, so no
 				// delete is needed; a null becomes a Java null.
-				__args [2] = new JniArgumentValue (throwable == null ? IntPtr.Zero : ((global::Java.Lang.Object) throwable).Handle);
+				__args [2] = new JniArgumentValue (throwable == null ? IntPtr.Zero : ((global::Java.Lang.Throwable) throwable).Handle);
 				__args [3] = new JniArgumentValue (native_extraMap);
 				_members.InstanceMethods.InvokeVirtualVoidMethod ("onProducerFinishWithFailure.(Ljava/lang/String;Ljava/lang/String;Ljava/lang/Throwable;Ljava/util/Map;)V", this, __args);
 			} finally {

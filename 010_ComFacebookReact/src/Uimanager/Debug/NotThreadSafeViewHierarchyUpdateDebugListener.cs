@@ -7,7 +7,7 @@ namespace Com.Facebook.React.Uimanager.Debug {
 	/// generated for it, so the Java type must already exist at run time.
 	/// </summary>
 	[global::Android.Runtime.Register ("com/facebook/react/uimanager/debug/NotThreadSafeViewHierarchyUpdateDebugListener", DoNotGenerateAcw=true)]
-	interface INotThreadSafeViewHierarchyUpdateDebugListener : global::Android.Runtime.IJavaObject, global::Java.Interop.IJavaPeerable {
+	public interface INotThreadSafeViewHierarchyUpdateDebugListener : global::Android.Runtime.IJavaObject, global::Java.Interop.IJavaPeerable {
 
 		/// <summary>
 		/// The third Register argument names the static method on the invoker that returns the

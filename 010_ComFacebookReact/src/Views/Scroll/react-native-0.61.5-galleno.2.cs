@@ -1012,7 +1012,7 @@ namespace Com.Facebook.React.Views.Scroll {
 		/// </summary>
 		void global::Com.Facebook.React.Views.Scroll.ReactScrollViewCommandHelper.IScrollCommandHandler.FlashScrollIndicators (global::Java.Lang.Object p0)
 		{
-			FlashScrollIndicators (p0.JavaCast<global::Com.Facebook.React.Views.Scroll.ReactScrollView> ());
+			FlashScrollIndicators (global::Java.Interop.JavaObjectExtensions.JavaCast<global::Com.Facebook.React.Views.Scroll.ReactScrollView> (p0));
 		}
 
 		/// <summary>
@@ -1021,7 +1021,7 @@ namespace Com.Facebook.React.Views.Scroll {
 		/// </summary>
 		void global::Com.Facebook.React.Views.Scroll.ReactScrollViewCommandHelper.IScrollCommandHandler.ScrollTo (global::Java.Lang.Object p0, global::Com.Facebook.React.Views.Scroll.ReactScrollViewCommandHelper.ScrollToCommandData p1)
 		{
-			ScrollTo (p0.JavaCast<global::Com.Facebook.React.Views.Scroll.ReactScrollView> (), p1);
+			ScrollTo (global::Java.Interop.JavaObjectExtensions.JavaCast<global::Com.Facebook.React.Views.Scroll.ReactScrollView> (p0), p1);
 		}
 
 		/// <summary>
@@ -1030,7 +1030,7 @@ namespace Com.Facebook.React.Views.Scroll {
 		/// </summary>
 		void global::Com.Facebook.React.Views.Scroll.ReactScrollViewCommandHelper.IScrollCommandHandler.ScrollToEnd (global::Java.Lang.Object p0, global::Com.Facebook.React.Views.Scroll.ReactScrollViewCommandHelper.ScrollToEndCommandData p1)
 		{
-			ScrollToEnd (p0.JavaCast<global::Com.Facebook.React.Views.Scroll.ReactScrollView> (), p1);
+			ScrollToEnd (global::Java.Interop.JavaObjectExtensions.JavaCast<global::Com.Facebook.React.Views.Scroll.ReactScrollView> (p0), p1);
 		}
 
 		/// <summary>

@@ -182,7 +182,7 @@ namespace RX.Internal.Observers {
 			const string __id = "assertError.(Ljava/lang/Throwable;)Lrx/observers/AssertableSubscriber;";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((throwable == null) ? IntPtr.Zero : ((global::Java.Lang.Object) throwable).Handle);
+				__args [0] = new JniArgumentValue ((throwable == null) ? IntPtr.Zero : ((global::Java.Lang.Throwable) throwable).Handle);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 				return global::Java.Lang.Object.GetObject<global::RX.Observers.IAssertableSubscriber> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
@@ -557,7 +557,7 @@ namespace RX.Internal.Observers {
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// A null error is passed as a null Java reference.
-				__args [0] = new JniArgumentValue ((e == null) ? IntPtr.Zero : ((global::Java.Lang.Object) e).Handle);
+				__args [0] = new JniArgumentValue ((e == null) ? IntPtr.Zero : ((global::Java.Lang.Throwable) e).Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod ("onError.(Ljava/lang/Throwable;)V", this, __args);
 			} finally {
 				global::System.GC.KeepAlive (e);

@@ -5,7 +5,7 @@ namespace RX.Internal.Schedulers
 {
     // Metadata.xml XPath interface reference: path="/api/package[@name='rx.internal.schedulers']/interface[@name='SchedulerLifecycle']"
     [Register("rx/internal/schedulers/SchedulerLifecycle", "", "RX.Internal.Schedulers.ISchedulerLifecycleInvoker")]
-    public partial interface ISchedulerLifecycle : global::Java.Interop.IJavaPeerable
+    public partial interface ISchedulerLifecycle : global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable
     {
 
         // Metadata.xml XPath method reference: path="/api/package[@name='rx.internal.schedulers']/interface[@name='SchedulerLifecycle']/method[@name='shutdown' and count(parameter)=0]"

@@ -79,7 +79,7 @@ namespace RX.Internal.Util {
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// A null error is passed to Java as a null reference.
-				__args [0] = new JniArgumentValue ((e == null) ? IntPtr.Zero : ((global::Java.Lang.Object) e).Handle);
+				__args [0] = new JniArgumentValue ((e == null) ? IntPtr.Zero : ((global::Java.Lang.Throwable) e).Handle);
 				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
 			} finally {
 				GC.KeepAlive (e);

@@ -4,7 +4,7 @@ using Java.Interop;
 
 namespace Com.Facebook.Imagepipeline.Animated.Factory {
 	[global::Android.Runtime.Register ("com/facebook/imagepipeline/animated/factory/AnimatedFactory", DoNotGenerateAcw=true)]
-	public partial interface IAnimatedFactory : global::Java.Interop.IJavaPeerable {
+	public partial interface IAnimatedFactory : global::Android.Runtime.IJavaObject, global::Java.Interop.IJavaPeerable {
 		/// <summary>
 		/// The third string names the handler method and the type that holds it. Java-to-managed
 		/// dispatch finds the handler by this text, so renaming either breaks the link.

@@ -1,5 +1,6 @@
 using System;
 using Android.Runtime;
+using Java.Interop;
 
 namespace Com.Facebook.React.Fabric.Mounting.Mountitems {
 	/// <java-name>com/facebook/react/fabric/mounting/mountitems/MountItem</java-name>

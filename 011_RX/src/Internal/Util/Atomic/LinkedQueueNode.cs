@@ -58,7 +58,7 @@ namespace RX.Internal.Util.Atomic
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='rx.internal.util.atomic']/class[@name='LinkedQueueNode']/constructor[@name='LinkedQueueNode' and count(parameter)=1 and parameter[1][@type='E']]"
 		[Register (".ctor", "(Ljava/lang/Object;)V", "")]
-		[global::Java.Interop.JavaTypeParameters (new global::System.Type [] {typeof (global::Java.Lang.Object)})]
+		[global::Java.Interop.JavaTypeParameters (new string [] {"E"})]
 		public unsafe LinkedQueueNode (Java.Lang.Object val) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)
@@ -139,7 +139,7 @@ namespace RX.Internal.Util.Atomic
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='rx.internal.util.atomic']/class[@name='LinkedQueueNode']/method[@name='spValue' and count(parameter)=1 and parameter[1][@type='E']]"
 		[Register ("spValue", "(Ljava/lang/Object;)V", "")]
-		[global::Java.Interop.JavaTypeParameters (new global::System.Type [] {typeof (global::Java.Lang.Object)})]
+		[global::Java.Interop.JavaTypeParameters (new string [] {"E"})]
 		public unsafe void SpValue (global::Java.Lang.Object newValue)
 		{
 			const string __id = "spValue.(Ljava/lang/Object;)V";

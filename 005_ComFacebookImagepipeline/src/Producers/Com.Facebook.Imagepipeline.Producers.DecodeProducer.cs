@@ -1,0 +1,32 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Facebook.Imagepipeline.Producers {
+
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.facebook.imagepipeline.producers']/class[@name='DecodeProducer']"
+	[global::Android.Runtime.Register ("com/facebook/imagepipeline/producers/DecodeProducer", DoNotGenerateAcw=true)]
+	public partial class DecodeProducer : global::Java.Lang.Object {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/facebook/imagepipeline/producers/DecodeProducer", typeof (DecodeProducer));
+
+		internal static new IntPtr class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected DecodeProducer (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+}

@@ -1,0 +1,33 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Facebook.React.Bridge {
+
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.facebook.react.bridge']/class[@name='CxxModuleWrapper']"
+	[global::Android.Runtime.Register ("com/facebook/react/bridge/CxxModuleWrapper", DoNotGenerateAcw=true)]
+	public class CxxModuleWrapper : global::Java.Lang.Object {
+
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/facebook/react/bridge/CxxModuleWrapper", typeof (CxxModuleWrapper));
+
+		internal static IntPtr class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected CxxModuleWrapper (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+}

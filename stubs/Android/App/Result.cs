@@ -1,0 +1,10 @@
+// Stand-in for Android's Activity.RESULT_* constants (host framework).
+namespace Android.App
+{
+    public enum Result
+    {
+        Canceled = 0,
+        FirstUser = 1,
+        Ok = -1,
+    }
+}

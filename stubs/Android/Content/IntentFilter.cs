@@ -1,0 +1,19 @@
+// Stand-in for Android's android.content.IntentFilter (host framework): only the members the parts use.
+using System;
+using System.Collections.Generic;
+using Android.Runtime;
+
+namespace Android.Content
+{
+    [Register("android/content/IntentFilter", DoNotGenerateAcw = true)]
+    public partial class IntentFilter : Java.Lang.Object
+    {
+        readonly List<string> actions = new List<string>();
+
+        public IntentFilter() { }
+        protected IntentFilter(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+
+        public void AddAction(string action) => actions.Add(action);
+        public bool HasAction(string action) => actions.Contains(action);
+    }
+}

@@ -1,0 +1,18 @@
+// Stand-in for Android's android.view.View (host framework): only the members the parts use.
+using System;
+using Android.Content;
+using Android.Runtime;
+
+namespace Android.Views
+{
+    [Register("android/view/View", DoNotGenerateAcw = true)]
+    public partial class View : Java.Lang.Object
+    {
+        public View(Context context) { Context = context; }
+        public View(Context context, Android.Util.IAttributeSet attrs) : this(context) { }
+        public View(Context context, Android.Util.IAttributeSet attrs, int defStyleAttr) : this(context) { }
+        protected View(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+
+        public Context Context { get; private set; }
+    }
+}

@@ -1,0 +1,30 @@
+// Stand-in for Mono.Android's java.io.InputStream binding: only the members the parts use.
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Java.IO {
+	[Register ("java/io/InputStream", DoNotGenerateAcw=true)]
+	public abstract partial class InputStream : Java.Lang.Object, ICloseable {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("java/io/InputStream", typeof (InputStream));
+
+		public override JniPeerMembers JniPeerMembers => _members;
+		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
+		protected override Type ThresholdType => _members.ManagedPeerType;
+
+		protected InputStream (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		[Register (".ctor", "()V", "")]
+		public unsafe InputStream () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+			var r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+			SetHandle (r.Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
+		}
+
+		public abstract int Read ();
+		public virtual unsafe void Close () => _members.InstanceMethods.InvokeVirtualVoidMethod ("close.()V", this, null);
+	}
+}

@@ -1,0 +1,13 @@
+// Stand-in for Java.Interop's ExportAttribute (a managed method exported to Java under a name).
+using System;
+
+namespace Java.Interop {
+	[AttributeUsage (AttributeTargets.Method | AttributeTargets.Constructor, AllowMultiple = false)]
+	public partial class ExportAttribute : Attribute {
+		public ExportAttribute () { }
+		public ExportAttribute (string name) { Name = name; }
+		public string Name { get; set; }
+		public string SuperArgumentsString { get; set; }
+		public Type [] Throws { get; set; }
+	}
+}

@@ -1,0 +1,23 @@
+// Stand-in for Mono.Android's java.lang.Class binding: the peer of a class object of the JNI stand-in.
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Java.Lang {
+	[Register ("java/lang/Class", DoNotGenerateAcw=true)]
+	public sealed partial class Class : Object {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("java/lang/Class", typeof (Class));
+
+		public override JniPeerMembers JniPeerMembers => _members;
+
+		public Class (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+		public string Name => ((StandIn.JavaClass) StandIn.JavaVM.FromHandle (Handle).Value).Name.Replace ('/', '.');
+		public string SimpleName => Name.Substring (Name.LastIndexOf ('.') + 1);
+
+		public static Class FromType (Type type) => GetObject<Class> (JNIEnv.FindClass (type), JniHandleOwnership.TransferLocalRef);
+		public static Class ForName (string className) => GetObject<Class> (JNIEnv.FindClass (className), JniHandleOwnership.TransferLocalRef);
+
+		public override string ToString () => "class " + Name;
+	}
+}

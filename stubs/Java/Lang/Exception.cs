@@ -1,0 +1,20 @@
+// Stand-in for Mono.Android's java.lang.Exception binding (a Java-side throwable of that class).
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Java.Lang {
+	[Register ("java/lang/Exception", DoNotGenerateAcw=true)]
+	public partial class Exception : Throwable {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("java/lang/Exception", typeof (Exception));
+
+		public override JniPeerMembers JniPeerMembers => _members;
+		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
+		protected override Type ThresholdType => _members.ManagedPeerType;
+
+		protected Exception (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+		public Exception () { }
+		public Exception (string message) : base (message) { }
+		public Exception (string message, Java.Lang.Throwable cause) : base (message, cause) { }
+	}
+}

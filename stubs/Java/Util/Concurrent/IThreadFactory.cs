@@ -1,0 +1,10 @@
+// Stand-in for Mono.Android's java.util.concurrent.ThreadFactory binding.
+using Android.Runtime;
+using Java.Interop;
+
+namespace Java.Util.Concurrent {
+	[Register ("java/util/concurrent/ThreadFactory", "", "Java.Util.Concurrent.IThreadFactoryInvoker")]
+	public partial interface IThreadFactory : IJavaObject, IJavaPeerable {
+		Java.Lang.Thread NewThread (Java.Lang.IRunnable r);
+	}
+}

@@ -1,0 +1,12 @@
+// Stand-in for Mono.Android's java.util.Queue binding.
+using Android.Runtime;
+using Java.Interop;
+
+namespace Java.Util {
+	[Register ("java/util/Queue", "", "Java.Util.IQueueInvoker")]
+	public partial interface IQueue : ICollection, IJavaObject, IJavaPeerable {
+		bool Offer (Java.Lang.Object e);
+		Java.Lang.Object Peek ();
+		Java.Lang.Object Poll ();
+	}
+}

@@ -1,0 +1,9 @@
+// Stand-in for Plugin.CurrentActivity's ICurrentActivity: only the members the parts use.
+namespace Plugin.CurrentActivity
+{
+    public partial interface ICurrentActivity
+    {
+        Android.App.Activity Activity { get; }
+        void Init(Android.App.Application application);
+    }
+}

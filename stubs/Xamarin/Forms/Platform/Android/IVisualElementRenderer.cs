@@ -1,0 +1,10 @@
+// Stand-in for Xamarin.Forms' Android IVisualElementRenderer: only the members the parts use.
+namespace Xamarin.Forms.Platform.Android
+{
+    public partial interface IVisualElementRenderer : IRegisterable
+    {
+        VisualElement Element { get; }
+        global::Android.Views.View View { get; }
+        void SetElement(VisualElement element);
+    }
+}

@@ -1,0 +1,40 @@
+// Stand-in for Xamarin.Forms' Android WebViewRenderer: makes the Android WebView and runs the
+// element's EvaluateJavaScriptAsync on it, as the real renderer does.
+using System.Threading.Tasks;
+
+[assembly: Xamarin.Forms.ExportRenderer(typeof(Xamarin.Forms.WebView), typeof(Xamarin.Forms.Platform.Android.WebViewRenderer))]
+
+namespace Xamarin.Forms.Platform.Android
+{
+    public partial class WebViewRenderer : ViewRenderer<WebView, global::Android.Webkit.WebView>
+    {
+        public WebViewRenderer(global::Android.Content.Context context) : base(context) { }
+
+        protected virtual global::Android.Webkit.WebView CreateNativeControl() => new global::Android.Webkit.WebView(Context);
+
+        protected override void OnElementChanged(ElementChangedEventArgs<WebView> e)
+        {
+            base.OnElementChanged(e);
+            if (Control == null)
+                SetNativeControl(CreateNativeControl());
+            if (e.OldElement != null)
+                e.OldElement.EvaluateJavaScriptRequested -= OnEvaluateJavaScriptRequested;
+            if (e.NewElement != null)
+                e.NewElement.EvaluateJavaScriptRequested += OnEvaluateJavaScriptRequested;
+        }
+
+        async Task<string> OnEvaluateJavaScriptRequested(string script)
+        {
+            var result = new JavascriptResult();
+            Control.EvaluateJavascript(script, result);
+            return await result.JsResult.ConfigureAwait(false);
+        }
+
+        sealed class JavascriptResult : global::Java.Lang.Object, global::Android.Webkit.IValueCallback
+        {
+            readonly TaskCompletionSource<string> source = new TaskCompletionSource<string>();
+            public Task<string> JsResult => source.Task;
+            public void OnReceiveValue(global::Java.Lang.Object result) => source.SetResult(((global::Java.Lang.String)result).ToString());
+        }
+    }
+}
