@@ -11,6 +11,7 @@
 //   lines: a plain line is a page message (jsBridge.invokeAction(line)); host events:
 //     #sleep  #resume  #token <t>  #push <json data>  #tap <json data>  #finger <id>
 //     #wait <ms>  #dialog <button>  #device <setting>
+//     #lock <key>  (a lock in range that accepts that key)  #ws <port> <client>=<key>,...  (the web service)
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -80,6 +81,9 @@ namespace FenleLin.Example
                     StandIn.Device.Deliver(tap.ComponentType, tap);
                     break;
                 // Meeting (#join/#leave/#lockbutton) and door (#lock) events: their helpers add cases here.
+                // Door: a lock in range accepting that key; the web service started with client keys.
+                case "lock": StandIn.Justin.Lock.InRange(arg); break;
+                case "ws": StandIn.WebService.Server.Start(arg); break;
                 default: Console.Error.WriteLine("unknown host event: " + line); break;
             }
             Drain();

@@ -55,7 +55,6 @@ namespace Com.Facebook.React.Bridge {
 			JNIEnv.DeleteLocalRef (local_ref);
 		}
 
-
 		static Delegate cb_invoke_arrayLjava_lang_Object_;
 #pragma warning disable 0169
 		static Delegate GetInvoke_arrayLjava_lang_Object_Handler ()

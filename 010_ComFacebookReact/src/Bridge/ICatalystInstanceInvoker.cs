@@ -56,7 +56,6 @@ namespace Com.Facebook.React.Bridge {
 			JNIEnv.DeleteLocalRef (local_ref);
 		}
 
-
 		static Delegate cb_hasRunJSBundle;
 #pragma warning disable 0169
 		static Delegate GetHasRunJSBundleHandler ()
@@ -81,7 +80,6 @@ namespace Com.Facebook.React.Bridge {
 				return JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_hasRunJSBundle);
 			}
 		}
-
 
 		static Delegate cb_isDestroyed;
 #pragma warning disable 0169
@@ -108,7 +106,6 @@ namespace Com.Facebook.React.Bridge {
 			}
 		}
 
-
 		static Delegate cb_getJSCallInvokerHolder;
 #pragma warning disable 0169
 		static Delegate GetGetJSCallInvokerHolderHandler ()
@@ -133,7 +130,6 @@ namespace Com.Facebook.React.Bridge {
 				return global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Turbomodule.Core.Interfaces.IJSCallInvokerHolder> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getJSCallInvokerHolder), JniHandleOwnership.TransferLocalRef);
 			}
 		}
-
 
 		static Delegate cb_getJavaScriptContextHolder;
 #pragma warning disable 0169
@@ -160,7 +156,6 @@ namespace Com.Facebook.React.Bridge {
 			}
 		}
 
-
 		static Delegate cb_getNativeModules;
 #pragma warning disable 0169
 		static Delegate GetGetNativeModulesHandler ()
@@ -185,7 +180,6 @@ namespace Com.Facebook.React.Bridge {
 				return global::Android.Runtime.JavaCollection<global::Com.Facebook.React.Bridge.INativeModule>.FromJniHandle (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getNativeModules), JniHandleOwnership.TransferLocalRef);
 			}
 		}
-
 
 		static Delegate cb_getReactQueueConfiguration;
 #pragma warning disable 0169
@@ -212,7 +206,6 @@ namespace Com.Facebook.React.Bridge {
 			}
 		}
 
-
 		static Delegate cb_getSourceURL;
 #pragma warning disable 0169
 		static Delegate GetGetSourceURLHandler ()
@@ -237,7 +230,6 @@ namespace Com.Facebook.React.Bridge {
 				return JNIEnv.GetString (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getSourceURL), JniHandleOwnership.TransferLocalRef);
 			}
 		}
-
 
 		static Delegate cb_addBridgeIdleDebugListener_Lcom_facebook_react_bridge_NotThreadSafeBridgeIdleDebugListener_;
 #pragma warning disable 0169
@@ -265,7 +257,6 @@ namespace Com.Facebook.React.Bridge {
 			__args [0] = new JValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
 			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_addBridgeIdleDebugListener_Lcom_facebook_react_bridge_NotThreadSafeBridgeIdleDebugListener_, __args);
 		}
-
 
 		static Delegate cb_addJSIModules_Ljava_util_List_;
 #pragma warning disable 0169
@@ -295,7 +286,6 @@ namespace Com.Facebook.React.Bridge {
 			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_addJSIModules_Ljava_util_List_, __args);
 			JNIEnv.DeleteLocalRef (native_p0);
 		}
-
 
 		static Delegate cb_callFunction_Ljava_lang_String_Ljava_lang_String_Lcom_facebook_react_bridge_NativeArray_;
 #pragma warning disable 0169
@@ -332,7 +322,6 @@ namespace Com.Facebook.React.Bridge {
 			JNIEnv.DeleteLocalRef (native_p1);
 		}
 
-
 		static Delegate cb_destroy;
 #pragma warning disable 0169
 		static Delegate GetDestroyHandler ()
@@ -356,7 +345,6 @@ namespace Com.Facebook.React.Bridge {
 				id_destroy = JNIEnv.GetMethodID (class_ref, "destroy", "()V");
 			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_destroy);
 		}
-
 
 		static Delegate cb_extendNativeModules_Lcom_facebook_react_bridge_NativeModuleRegistry_;
 #pragma warning disable 0169
@@ -385,7 +373,6 @@ namespace Com.Facebook.React.Bridge {
 			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_extendNativeModules_Lcom_facebook_react_bridge_NativeModuleRegistry_, __args);
 		}
 
-
 		static Delegate cb_getJSIModule_Lcom_facebook_react_bridge_JSIModuleType_;
 #pragma warning disable 0169
 		static Delegate GetGetJSIModule_Lcom_facebook_react_bridge_JSIModuleType_Handler ()
@@ -412,7 +399,6 @@ namespace Com.Facebook.React.Bridge {
 			__args [0] = new JValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
 			return global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Bridge.IJSIModule> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getJSIModule_Lcom_facebook_react_bridge_JSIModuleType_, __args), JniHandleOwnership.TransferLocalRef);
 		}
-
 
 		static Delegate cb_getJSModule_Ljava_lang_Class_;
 #pragma warning disable 0169
@@ -441,7 +427,6 @@ namespace Com.Facebook.React.Bridge {
 			return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getJSModule_Ljava_lang_Class_, __args), JniHandleOwnership.TransferLocalRef);
 		}
 
-
 		static Delegate cb_getNativeModule_Ljava_lang_Class_;
 #pragma warning disable 0169
 		static Delegate GetGetNativeModule_Ljava_lang_Class_Handler ()
@@ -468,7 +453,6 @@ namespace Com.Facebook.React.Bridge {
 			__args [0] = new JValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
 			return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getNativeModule_Ljava_lang_Class_, __args), JniHandleOwnership.TransferLocalRef);
 		}
-
 
 		static Delegate cb_getNativeModule_Ljava_lang_String_;
 #pragma warning disable 0169
@@ -500,7 +484,6 @@ namespace Com.Facebook.React.Bridge {
 			return __ret;
 		}
 
-
 		static Delegate cb_hasNativeModule_Ljava_lang_Class_;
 #pragma warning disable 0169
 		static Delegate GetHasNativeModule_Ljava_lang_Class_Handler ()
@@ -528,7 +511,6 @@ namespace Com.Facebook.React.Bridge {
 			return JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_hasNativeModule_Ljava_lang_Class_, __args);
 		}
 
-
 		static Delegate cb_initialize;
 #pragma warning disable 0169
 		static Delegate GetInitializeHandler ()
@@ -552,7 +534,6 @@ namespace Com.Facebook.React.Bridge {
 				id_initialize = JNIEnv.GetMethodID (class_ref, "initialize", "()V");
 			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_initialize);
 		}
-
 
 		static Delegate cb_invokeCallback_ILcom_facebook_react_bridge_NativeArrayInterface_;
 #pragma warning disable 0169
@@ -581,7 +562,6 @@ namespace Com.Facebook.React.Bridge {
 			__args [1] = new JValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
 			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_invokeCallback_ILcom_facebook_react_bridge_NativeArrayInterface_, __args);
 		}
-
 
 		static Delegate cb_registerSegment_ILjava_lang_String_;
 #pragma warning disable 0169
@@ -613,7 +593,6 @@ namespace Com.Facebook.React.Bridge {
 			JNIEnv.DeleteLocalRef (native_p1);
 		}
 
-
 		static Delegate cb_removeBridgeIdleDebugListener_Lcom_facebook_react_bridge_NotThreadSafeBridgeIdleDebugListener_;
 #pragma warning disable 0169
 		static Delegate GetRemoveBridgeIdleDebugListener_Lcom_facebook_react_bridge_NotThreadSafeBridgeIdleDebugListener_Handler ()
@@ -641,7 +620,6 @@ namespace Com.Facebook.React.Bridge {
 			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_removeBridgeIdleDebugListener_Lcom_facebook_react_bridge_NotThreadSafeBridgeIdleDebugListener_, __args);
 		}
 
-
 		static Delegate cb_runJSBundle;
 #pragma warning disable 0169
 		static Delegate GetRunJSBundleHandler ()
@@ -665,7 +643,6 @@ namespace Com.Facebook.React.Bridge {
 				id_runJSBundle = JNIEnv.GetMethodID (class_ref, "runJSBundle", "()V");
 			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_runJSBundle);
 		}
-
 
 		static Delegate cb_setGlobalVariable_Ljava_lang_String_Ljava_lang_String_;
 #pragma warning disable 0169
@@ -700,7 +677,6 @@ namespace Com.Facebook.React.Bridge {
 			JNIEnv.DeleteLocalRef (native_p1);
 		}
 
-
 		static Delegate cb_setTurboModuleManager_Lcom_facebook_react_bridge_JSIModule_;
 #pragma warning disable 0169
 		static Delegate GetSetTurboModuleManager_Lcom_facebook_react_bridge_JSIModule_Handler ()
@@ -727,7 +703,6 @@ namespace Com.Facebook.React.Bridge {
 			__args [0] = new JValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
 			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setTurboModuleManager_Lcom_facebook_react_bridge_JSIModule_, __args);
 		}
-
 
 		static Delegate cb_loadScriptFromAssets_Landroid_content_res_AssetManager_Ljava_lang_String_Z;
 #pragma warning disable 0169
@@ -761,7 +736,6 @@ namespace Com.Facebook.React.Bridge {
 			JNIEnv.DeleteLocalRef (native_p1);
 		}
 
-
 		static Delegate cb_loadScriptFromDeltaBundle_Ljava_lang_String_Lcom_facebook_react_bridge_NativeDeltaClient_Z;
 #pragma warning disable 0169
 		static Delegate GetLoadScriptFromDeltaBundle_Ljava_lang_String_Lcom_facebook_react_bridge_NativeDeltaClient_ZHandler ()
@@ -793,7 +767,6 @@ namespace Com.Facebook.React.Bridge {
 			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_loadScriptFromDeltaBundle_Ljava_lang_String_Lcom_facebook_react_bridge_NativeDeltaClient_Z, __args);
 			JNIEnv.DeleteLocalRef (native_p0);
 		}
-
 
 		static Delegate cb_loadScriptFromFile_Ljava_lang_String_Ljava_lang_String_Z;
 #pragma warning disable 0169
@@ -829,7 +802,6 @@ namespace Com.Facebook.React.Bridge {
 			JNIEnv.DeleteLocalRef (native_p1);
 		}
 
-
 		static Delegate cb_setSourceURLs_Ljava_lang_String_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetSetSourceURLs_Ljava_lang_String_Ljava_lang_String_Handler ()
@@ -862,7 +834,6 @@ namespace Com.Facebook.React.Bridge {
 			JNIEnv.DeleteLocalRef (native_p0);
 			JNIEnv.DeleteLocalRef (native_p1);
 		}
-
 
 		static Delegate cb_handleMemoryPressure_I;
 #pragma warning disable 0169

@@ -56,7 +56,6 @@ namespace Com.Facebook.React.Bridge {
 			JNIEnv.DeleteLocalRef (local_ref);
 		}
 
-
 		static Delegate cb_getJSIModules_Lcom_facebook_react_bridge_ReactApplicationContext_Lcom_facebook_react_bridge_JavaScriptContextHolder_;
 #pragma warning disable 0169
 		static Delegate GetGetJSIModules_Lcom_facebook_react_bridge_ReactApplicationContext_Lcom_facebook_react_bridge_JavaScriptContextHolder_Handler ()

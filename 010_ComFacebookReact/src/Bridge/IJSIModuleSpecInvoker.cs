@@ -55,7 +55,6 @@ namespace Com.Facebook.React.Bridge {
 			JNIEnv.DeleteLocalRef (local_ref);
 		}
 
-
 		static Delegate cb_getJSIModuleProvider;
 #pragma warning disable 0169
 		static Delegate GetGetJSIModuleProviderHandler ()
@@ -80,7 +79,6 @@ namespace Com.Facebook.React.Bridge {
 				return global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Bridge.IJSIModuleProvider> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getJSIModuleProvider), JniHandleOwnership.TransferLocalRef);
 			}
 		}
-
 
 		static Delegate cb_getJSIModuleType;
 #pragma warning disable 0169

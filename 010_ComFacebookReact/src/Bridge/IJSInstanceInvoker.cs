@@ -55,7 +55,6 @@ namespace Com.Facebook.React.Bridge {
 			JNIEnv.DeleteLocalRef (local_ref);
 		}
 
-
 		static Delegate cb_invokeCallback_ILcom_facebook_react_bridge_NativeArrayInterface_;
 #pragma warning disable 0169
 		static Delegate GetInvokeCallback_ILcom_facebook_react_bridge_NativeArrayInterface_Handler ()

@@ -55,7 +55,6 @@ namespace Com.Facebook.React.Bridge {
 			JNIEnv.DeleteLocalRef (local_ref);
 		}
 
-
 		static Delegate cb_close;
 #pragma warning disable 0169
 		static Delegate GetCloseHandler ()
@@ -79,7 +78,6 @@ namespace Com.Facebook.React.Bridge {
 				id_close = JNIEnv.GetMethodID (class_ref, "close", "()V");
 			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_close);
 		}
-
 
 		static Delegate cb_executeJSCall_Ljava_lang_String_Ljava_lang_String_;
 #pragma warning disable 0169
@@ -115,7 +113,6 @@ namespace Com.Facebook.React.Bridge {
 			return __ret;
 		}
 
-
 		static Delegate cb_loadApplicationScript_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetLoadApplicationScript_Ljava_lang_String_Handler ()
@@ -144,7 +141,6 @@ namespace Com.Facebook.React.Bridge {
 			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_loadApplicationScript_Ljava_lang_String_, __args);
 			JNIEnv.DeleteLocalRef (native_p0);
 		}
-
 
 		static Delegate cb_setGlobalVariable_Ljava_lang_String_Ljava_lang_String_;
 #pragma warning disable 0169

@@ -55,7 +55,6 @@ namespace Com.Facebook.React.Bridge {
 			JNIEnv.DeleteLocalRef (local_ref);
 		}
 
-
 		static Delegate cb_toString;
 #pragma warning disable 0169
 		static Delegate GetToStringHandler ()

@@ -55,7 +55,6 @@ namespace Com.Facebook.React.Bridge {
 			JNIEnv.DeleteLocalRef (local_ref);
 		}
 
-
 		static Delegate cb_handleException_Ljava_lang_Exception_;
 #pragma warning disable 0169
 		static Delegate GetHandleException_Ljava_lang_Exception_Handler ()

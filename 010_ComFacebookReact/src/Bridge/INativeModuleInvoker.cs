@@ -55,7 +55,6 @@ namespace Com.Facebook.React.Bridge {
 			JNIEnv.DeleteLocalRef (local_ref);
 		}
 
-
 		static Delegate cb_getName;
 #pragma warning disable 0169
 		static Delegate GetGetNameHandler ()
@@ -81,7 +80,6 @@ namespace Com.Facebook.React.Bridge {
 			}
 		}
 
-
 		static Delegate cb_canOverrideExistingModule;
 #pragma warning disable 0169
 		static Delegate GetCanOverrideExistingModuleHandler ()
@@ -106,7 +104,6 @@ namespace Com.Facebook.React.Bridge {
 			return JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_canOverrideExistingModule);
 		}
 
-
 		static Delegate cb_initialize;
 #pragma warning disable 0169
 		static Delegate GetInitializeHandler ()
@@ -130,7 +127,6 @@ namespace Com.Facebook.React.Bridge {
 				id_initialize = JNIEnv.GetMethodID (class_ref, "initialize", "()V");
 			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_initialize);
 		}
-
 
 		static Delegate cb_onCatalystInstanceDestroy;
 #pragma warning disable 0169

@@ -55,7 +55,6 @@ namespace Com.Facebook.React.Bridge {
 			JNIEnv.DeleteLocalRef (local_ref);
 		}
 
-
 		static Delegate cb_getType;
 #pragma warning disable 0169
 		static Delegate GetGetTypeHandler ()
@@ -80,7 +79,6 @@ namespace Com.Facebook.React.Bridge {
 				return JNIEnv.GetString (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getType), JniHandleOwnership.TransferLocalRef);
 			}
 		}
-
 
 		static Delegate cb_invoke_Lcom_facebook_react_bridge_JSInstance_Lcom_facebook_react_bridge_ReadableArray_;
 #pragma warning disable 0169

@@ -55,7 +55,6 @@ namespace Com.Facebook.React.Bridge {
 			JNIEnv.DeleteLocalRef (local_ref);
 		}
 
-
 		static Delegate cb_onBridgeDestroyed;
 #pragma warning disable 0169
 		static Delegate GetOnBridgeDestroyedHandler ()
@@ -80,7 +79,6 @@ namespace Com.Facebook.React.Bridge {
 			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onBridgeDestroyed);
 		}
 
-
 		static Delegate cb_onTransitionToBridgeBusy;
 #pragma warning disable 0169
 		static Delegate GetOnTransitionToBridgeBusyHandler ()
@@ -104,7 +102,6 @@ namespace Com.Facebook.React.Bridge {
 				id_onTransitionToBridgeBusy = JNIEnv.GetMethodID (class_ref, "onTransitionToBridgeBusy", "()V");
 			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onTransitionToBridgeBusy);
 		}
-
 
 		static Delegate cb_onTransitionToBridgeIdle;
 #pragma warning disable 0169

@@ -57,7 +57,6 @@ namespace Com.Facebook.React.Bridge {
 			JNIEnv.DeleteLocalRef (local_ref);
 		}
 
-
 		static Delegate cb_getPerformanceCounters;
 #pragma warning disable 0169
 		static Delegate GetGetPerformanceCountersHandler ()
@@ -82,7 +81,6 @@ namespace Com.Facebook.React.Bridge {
 				return global::Android.Runtime.JavaDictionary<string, global::Java.Lang.Long>.FromJniHandle (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getPerformanceCounters), JniHandleOwnership.TransferLocalRef);
 			}
 		}
-
 
 		static Delegate cb_profileNextBatch;
 #pragma warning disable 0169

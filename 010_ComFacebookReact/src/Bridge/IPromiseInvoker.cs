@@ -56,7 +56,6 @@ namespace Com.Facebook.React.Bridge {
 			JNIEnv.DeleteLocalRef (local_ref);
 		}
 
-
 		static Delegate cb_reject_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetReject_Ljava_lang_String_Handler ()
@@ -85,7 +84,6 @@ namespace Com.Facebook.React.Bridge {
 			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_reject_Ljava_lang_String_, __args);
 			JNIEnv.DeleteLocalRef (native_p0);
 		}
-
 
 		static Delegate cb_reject_Ljava_lang_String_Lcom_facebook_react_bridge_WritableMap_;
 #pragma warning disable 0169
@@ -117,7 +115,6 @@ namespace Com.Facebook.React.Bridge {
 			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_reject_Ljava_lang_String_Lcom_facebook_react_bridge_WritableMap_, __args);
 			JNIEnv.DeleteLocalRef (native_p0);
 		}
-
 
 		static Delegate cb_reject_Ljava_lang_String_Ljava_lang_String_;
 #pragma warning disable 0169
@@ -151,7 +148,6 @@ namespace Com.Facebook.React.Bridge {
 			JNIEnv.DeleteLocalRef (native_p0);
 			JNIEnv.DeleteLocalRef (native_p1);
 		}
-
 
 		static Delegate cb_reject_Ljava_lang_String_Ljava_lang_String_Lcom_facebook_react_bridge_WritableMap_;
 #pragma warning disable 0169
@@ -188,7 +184,6 @@ namespace Com.Facebook.React.Bridge {
 			JNIEnv.DeleteLocalRef (native_p1);
 		}
 
-
 		static Delegate cb_reject_Ljava_lang_String_Ljava_lang_String_Ljava_lang_Throwable_;
 #pragma warning disable 0169
 		static Delegate GetReject_Ljava_lang_String_Ljava_lang_String_Ljava_lang_Throwable_Handler ()
@@ -223,7 +218,6 @@ namespace Com.Facebook.React.Bridge {
 			JNIEnv.DeleteLocalRef (native_p0);
 			JNIEnv.DeleteLocalRef (native_p1);
 		}
-
 
 		static Delegate cb_reject_Ljava_lang_String_Ljava_lang_String_Ljava_lang_Throwable_Lcom_facebook_react_bridge_WritableMap_;
 #pragma warning disable 0169
@@ -262,7 +256,6 @@ namespace Com.Facebook.React.Bridge {
 			JNIEnv.DeleteLocalRef (native_p1);
 		}
 
-
 		static Delegate cb_reject_Ljava_lang_String_Ljava_lang_Throwable_;
 #pragma warning disable 0169
 		static Delegate GetReject_Ljava_lang_String_Ljava_lang_Throwable_Handler ()
@@ -293,7 +286,6 @@ namespace Com.Facebook.React.Bridge {
 			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_reject_Ljava_lang_String_Ljava_lang_Throwable_, __args);
 			JNIEnv.DeleteLocalRef (native_p0);
 		}
-
 
 		static Delegate cb_reject_Ljava_lang_String_Ljava_lang_Throwable_Lcom_facebook_react_bridge_WritableMap_;
 #pragma warning disable 0169
@@ -328,7 +320,6 @@ namespace Com.Facebook.React.Bridge {
 			JNIEnv.DeleteLocalRef (native_p0);
 		}
 
-
 		static Delegate cb_reject_Ljava_lang_Throwable_;
 #pragma warning disable 0169
 		static Delegate GetReject_Ljava_lang_Throwable_Handler ()
@@ -355,7 +346,6 @@ namespace Com.Facebook.React.Bridge {
 			__args [0] = new JValue ((p0 == null) ? IntPtr.Zero : p0.Handle);
 			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_reject_Ljava_lang_Throwable_, __args);
 		}
-
 
 		static Delegate cb_reject_Ljava_lang_Throwable_Lcom_facebook_react_bridge_WritableMap_;
 #pragma warning disable 0169
@@ -385,7 +375,6 @@ namespace Com.Facebook.React.Bridge {
 			__args [1] = new JValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
 			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_reject_Ljava_lang_Throwable_Lcom_facebook_react_bridge_WritableMap_, __args);
 		}
-
 
 		static Delegate cb_resolve_Ljava_lang_Object_;
 #pragma warning disable 0169

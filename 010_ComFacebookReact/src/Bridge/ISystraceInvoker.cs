@@ -56,7 +56,6 @@ namespace Com.Facebook.React.Bridge {
 			JNIEnv.DeleteLocalRef (local_ref);
 		}
 
-
 		static Delegate cb_setEnabled_Z;
 #pragma warning disable 0169
 		static Delegate GetSetEnabled_ZHandler ()

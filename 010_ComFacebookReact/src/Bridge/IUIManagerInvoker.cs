@@ -56,7 +56,6 @@ namespace Com.Facebook.React.Bridge {
 			JNIEnv.DeleteLocalRef (local_ref);
 		}
 
-
 		static Delegate cb_addRootView_Landroid_view_View_Lcom_facebook_react_bridge_WritableMap_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetAddRootView_Landroid_view_View_Lcom_facebook_react_bridge_WritableMap_Ljava_lang_String_Handler ()
@@ -91,7 +90,6 @@ namespace Com.Facebook.React.Bridge {
 			return __ret;
 		}
 
-
 		static Delegate cb_dispatchCommand_IILcom_facebook_react_bridge_ReadableArray_;
 #pragma warning disable 0169
 		static Delegate GetDispatchCommand_IILcom_facebook_react_bridge_ReadableArray_Handler ()
@@ -120,7 +118,6 @@ namespace Com.Facebook.React.Bridge {
 			__args [2] = new JValue ((p2 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p2).Handle);
 			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_dispatchCommand_IILcom_facebook_react_bridge_ReadableArray_, __args);
 		}
-
 
 		static Delegate cb_dispatchCommand_ILjava_lang_String_Lcom_facebook_react_bridge_ReadableArray_;
 #pragma warning disable 0169
@@ -154,7 +151,6 @@ namespace Com.Facebook.React.Bridge {
 			JNIEnv.DeleteLocalRef (native_p1);
 		}
 
-
 		static Delegate cb_synchronouslyUpdateViewOnUIThread_ILcom_facebook_react_bridge_ReadableMap_;
 #pragma warning disable 0169
 		static Delegate GetSynchronouslyUpdateViewOnUIThread_ILcom_facebook_react_bridge_ReadableMap_Handler ()
@@ -182,7 +178,6 @@ namespace Com.Facebook.React.Bridge {
 			__args [1] = new JValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
 			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_synchronouslyUpdateViewOnUIThread_ILcom_facebook_react_bridge_ReadableMap_, __args);
 		}
-
 
 		static Delegate cb_updateRootLayoutSpecs_III;
 #pragma warning disable 0169
@@ -212,7 +207,6 @@ namespace Com.Facebook.React.Bridge {
 			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_updateRootLayoutSpecs_III, __args);
 		}
 
-
 		static Delegate cb_initialize;
 #pragma warning disable 0169
 		static Delegate GetInitializeHandler ()
@@ -236,7 +230,6 @@ namespace Com.Facebook.React.Bridge {
 				id_initialize = JNIEnv.GetMethodID (class_ref, "initialize", "()V");
 			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_initialize);
 		}
-
 
 		static Delegate cb_onCatalystInstanceDestroy;
 #pragma warning disable 0169
@@ -262,7 +255,6 @@ namespace Com.Facebook.React.Bridge {
 			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onCatalystInstanceDestroy);
 		}
 
-
 		static Delegate cb_getPerformanceCounters;
 #pragma warning disable 0169
 		static Delegate GetGetPerformanceCountersHandler ()
@@ -287,7 +279,6 @@ namespace Com.Facebook.React.Bridge {
 				return global::Android.Runtime.JavaDictionary<string, global::Java.Lang.Long>.FromJniHandle (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getPerformanceCounters), JniHandleOwnership.TransferLocalRef);
 			}
 		}
-
 
 		static Delegate cb_profileNextBatch;
 #pragma warning disable 0169

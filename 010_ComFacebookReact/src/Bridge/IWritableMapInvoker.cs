@@ -56,7 +56,6 @@ namespace Com.Facebook.React.Bridge {
 			JNIEnv.DeleteLocalRef (local_ref);
 		}
 
-
 		static Delegate cb_copy;
 #pragma warning disable 0169
 		static Delegate GetCopyHandler ()
@@ -80,7 +79,6 @@ namespace Com.Facebook.React.Bridge {
 				id_copy = JNIEnv.GetMethodID (class_ref, "copy", "()Lcom/facebook/react/bridge/WritableMap;");
 			return global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Bridge.IWritableMap> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_copy), JniHandleOwnership.TransferLocalRef);
 		}
-
 
 		static Delegate cb_merge_Lcom_facebook_react_bridge_ReadableMap_;
 #pragma warning disable 0169
@@ -108,7 +106,6 @@ namespace Com.Facebook.React.Bridge {
 			__args [0] = new JValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
 			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_merge_Lcom_facebook_react_bridge_ReadableMap_, __args);
 		}
-
 
 		static Delegate cb_putArray_Ljava_lang_String_Lcom_facebook_react_bridge_ReadableArray_;
 #pragma warning disable 0169
@@ -141,7 +138,6 @@ namespace Com.Facebook.React.Bridge {
 			JNIEnv.DeleteLocalRef (native_p0);
 		}
 
-
 		static Delegate cb_putBoolean_Ljava_lang_String_Z;
 #pragma warning disable 0169
 		static Delegate GetPutBoolean_Ljava_lang_String_ZHandler ()
@@ -171,7 +167,6 @@ namespace Com.Facebook.React.Bridge {
 			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_putBoolean_Ljava_lang_String_Z, __args);
 			JNIEnv.DeleteLocalRef (native_p0);
 		}
-
 
 		static Delegate cb_putDouble_Ljava_lang_String_D;
 #pragma warning disable 0169
@@ -203,7 +198,6 @@ namespace Com.Facebook.React.Bridge {
 			JNIEnv.DeleteLocalRef (native_p0);
 		}
 
-
 		static Delegate cb_putInt_Ljava_lang_String_I;
 #pragma warning disable 0169
 		static Delegate GetPutInt_Ljava_lang_String_IHandler ()
@@ -233,7 +227,6 @@ namespace Com.Facebook.React.Bridge {
 			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_putInt_Ljava_lang_String_I, __args);
 			JNIEnv.DeleteLocalRef (native_p0);
 		}
-
 
 		static Delegate cb_putMap_Ljava_lang_String_Lcom_facebook_react_bridge_ReadableMap_;
 #pragma warning disable 0169
@@ -266,7 +259,6 @@ namespace Com.Facebook.React.Bridge {
 			JNIEnv.DeleteLocalRef (native_p0);
 		}
 
-
 		static Delegate cb_putNull_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetPutNull_Ljava_lang_String_Handler ()
@@ -295,7 +287,6 @@ namespace Com.Facebook.React.Bridge {
 			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_putNull_Ljava_lang_String_, __args);
 			JNIEnv.DeleteLocalRef (native_p0);
 		}
-
 
 		static Delegate cb_putString_Ljava_lang_String_Ljava_lang_String_;
 #pragma warning disable 0169
@@ -330,7 +321,6 @@ namespace Com.Facebook.React.Bridge {
 			JNIEnv.DeleteLocalRef (native_p1);
 		}
 
-
 		static Delegate cb_getEntryIterator;
 #pragma warning disable 0169
 		static Delegate GetGetEntryIteratorHandler ()
@@ -355,7 +345,6 @@ namespace Com.Facebook.React.Bridge {
 				return global::Java.Lang.Object.GetObject<global::Java.Util.IIterator> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getEntryIterator), JniHandleOwnership.TransferLocalRef);
 			}
 		}
-
 
 		static Delegate cb_getArray_Ljava_lang_String_;
 #pragma warning disable 0169
@@ -387,7 +376,6 @@ namespace Com.Facebook.React.Bridge {
 			return __ret;
 		}
 
-
 		static Delegate cb_getBoolean_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetGetBoolean_Ljava_lang_String_Handler ()
@@ -417,7 +405,6 @@ namespace Com.Facebook.React.Bridge {
 			JNIEnv.DeleteLocalRef (native_p0);
 			return __ret;
 		}
-
 
 		static Delegate cb_getDouble_Ljava_lang_String_;
 #pragma warning disable 0169
@@ -449,7 +436,6 @@ namespace Com.Facebook.React.Bridge {
 			return __ret;
 		}
 
-
 		static Delegate cb_getDynamic_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetGetDynamic_Ljava_lang_String_Handler ()
@@ -479,7 +465,6 @@ namespace Com.Facebook.React.Bridge {
 			JNIEnv.DeleteLocalRef (native_p0);
 			return __ret;
 		}
-
 
 		static Delegate cb_getInt_Ljava_lang_String_;
 #pragma warning disable 0169
@@ -511,7 +496,6 @@ namespace Com.Facebook.React.Bridge {
 			return __ret;
 		}
 
-
 		static Delegate cb_getMap_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetGetMap_Ljava_lang_String_Handler ()
@@ -541,7 +525,6 @@ namespace Com.Facebook.React.Bridge {
 			JNIEnv.DeleteLocalRef (native_p0);
 			return __ret;
 		}
-
 
 		static Delegate cb_getString_Ljava_lang_String_;
 #pragma warning disable 0169
@@ -573,7 +556,6 @@ namespace Com.Facebook.React.Bridge {
 			return __ret;
 		}
 
-
 		static Delegate cb_getType_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetGetType_Ljava_lang_String_Handler ()
@@ -603,7 +585,6 @@ namespace Com.Facebook.React.Bridge {
 			JNIEnv.DeleteLocalRef (native_p0);
 			return __ret;
 		}
-
 
 		static Delegate cb_hasKey_Ljava_lang_String_;
 #pragma warning disable 0169
@@ -635,7 +616,6 @@ namespace Com.Facebook.React.Bridge {
 			return __ret;
 		}
 
-
 		static Delegate cb_isNull_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetIsNull_Ljava_lang_String_Handler ()
@@ -666,7 +646,6 @@ namespace Com.Facebook.React.Bridge {
 			return __ret;
 		}
 
-
 		static Delegate cb_keySetIterator;
 #pragma warning disable 0169
 		static Delegate GetKeySetIteratorHandler ()
@@ -690,7 +669,6 @@ namespace Com.Facebook.React.Bridge {
 				id_keySetIterator = JNIEnv.GetMethodID (class_ref, "keySetIterator", "()Lcom/facebook/react/bridge/ReadableMapKeySetIterator;");
 			return global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Bridge.IReadableMapKeySetIterator> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_keySetIterator), JniHandleOwnership.TransferLocalRef);
 		}
-
 
 		static Delegate cb_toHashMap;
 #pragma warning disable 0169

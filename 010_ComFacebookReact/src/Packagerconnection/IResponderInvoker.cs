@@ -55,7 +55,6 @@ namespace Com.Facebook.React.Packagerconnection {
 			JNIEnv.DeleteLocalRef (local_ref);
 		}
 
-
 		static Delegate cb_error_Ljava_lang_Object_;
 #pragma warning disable 0169
 		static Delegate GetError_Ljava_lang_Object_Handler ()
@@ -82,7 +81,6 @@ namespace Com.Facebook.React.Packagerconnection {
 			__args [0] = new JValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
 			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_error_Ljava_lang_Object_, __args);
 		}
-
 
 		static Delegate cb_respond_Ljava_lang_Object_;
 #pragma warning disable 0169

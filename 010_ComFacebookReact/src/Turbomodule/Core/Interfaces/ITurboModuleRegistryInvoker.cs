@@ -56,7 +56,6 @@ namespace Com.Facebook.React.Turbomodule.Core.Interfaces {
 			JNIEnv.DeleteLocalRef (local_ref);
 		}
 
-
 		static Delegate cb_getModules;
 #pragma warning disable 0169
 		static Delegate GetGetModulesHandler ()
@@ -81,7 +80,6 @@ namespace Com.Facebook.React.Turbomodule.Core.Interfaces {
 				return global::Android.Runtime.JavaCollection<ITurboModule>.FromJniHandle (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getModules), JniHandleOwnership.TransferLocalRef);
 			}
 		}
-
 
 		static Delegate cb_getModule_Ljava_lang_String_;
 #pragma warning disable 0169
@@ -112,7 +110,6 @@ namespace Com.Facebook.React.Turbomodule.Core.Interfaces {
 			JNIEnv.DeleteLocalRef (native_p0);
 			return __ret;
 		}
-
 
 		static Delegate cb_hasModule_Ljava_lang_String_;
 #pragma warning disable 0169
