@@ -31,7 +31,7 @@ namespace FenleLin.Droid
             string key = JsBridge.CallWS(clientID, "GetMobileKey", "GET");
             if (key == "-1" || key == "")
             {
-                Report(new { ClientID = clientID, Error = "Mobile key not available" }, "Mobile key not available");
+                Report(new { ClientID = clientID, Error = "Mobile key not available" }, "Door unlock failed: Mobile key not available");
                 return;
             }
             // The result arrives in OnSuccess or OnFailure.

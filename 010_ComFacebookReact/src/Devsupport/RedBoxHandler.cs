@@ -5,6 +5,22 @@ using Java.Interop;
 
 namespace Com.Facebook.React.Devsupport
 {
+#if REPEAT_OF_COM_FACEBOOK_REACT_REDBOXHANDLER // the public copy in Com.Facebook.React.RedBoxHandler.cs is built
+    // Metadata.xml XPath class reference: path="/api/package[@name='com.facebook.react.devsupport']/interface[@name='RedBoxHandler.ReportCompletedListener']"
+    [Register ("com/facebook/react/devsupport/RedBoxHandler$ReportCompletedListener", "", "Com.Facebook.React.Devsupport.IRedBoxHandlerReportCompletedListenerInvoker")]
+    internal interface IRedBoxHandlerReportCompletedListener : IJavaObject {
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='com.facebook.react.devsupport']/interface[@name='RedBoxHandler.ReportCompletedListener']/method[@name='onReportError' and count(parameter)=1 and parameter[1][@type='android.text.SpannedString']]"
+        [Register ("onReportError", "(Landroid/text/SpannedString;)V", "GetOnReportError_Landroid_text_SpannedString_Handler:Com.Facebook.React.Devsupport.IRedBoxHandlerReportCompletedListenerInvoker, react-native-0.61.5-galleno.2")]
+        unsafe void OnReportError (global::Android.Text.SpannedString p0);
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='com.facebook.react.devsupport']/interface[@name='RedBoxHandler.ReportCompletedListener']/method[@name='onReportSuccess' and count(parameter)=1 and parameter[1][@type='android.text.SpannedString']]"
+        [Register ("onReportSuccess", "(Landroid/text/SpannedString;)V", "GetOnReportSuccess_Landroid_text_SpannedString_Handler:Com.Facebook.React.Devsupport.IRedBoxHandlerReportCompletedListenerInvoker, react-native-0.61.5-galleno.2")]
+        unsafe void OnReportSuccess (global::Android.Text.SpannedString p0);
+
+    }
+
+#endif
     // Metadata.xml XPath class reference: path="/api/package[@name='com.facebook.react.devsupport']/class[@name='RedBoxHandler.ErrorType']"
     [global::Android.Runtime.Register ("com/facebook/react/devsupport/RedBoxHandler$ErrorType", DoNotGenerateAcw=true)]
     public sealed class RedBoxHandlerErrorType : global::Java.Lang.Enum {
