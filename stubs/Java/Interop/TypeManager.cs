@@ -2,7 +2,7 @@
 using System;
 using System.Collections.Generic;
 
-namespace Android.Runtime {
+namespace Java.Interop {
 	public static partial class TypeManager {
 		static readonly List<(string [] packages, Converter<string, Type> [] lookups)> registrations = new List<(string [], Converter<string, Type> [])> ();
 
