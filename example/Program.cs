@@ -10,7 +10,7 @@
 //     notification=<json>  (the app is launched by tapping a notification with that data)
 //   lines: a plain line is a page message (jsBridge.invokeAction(line)); host events:
 //     #sleep  #resume  #token <t>  #push <json data>  #tap <json data>  #finger <id>
-//     #wait <ms>  #dialog <button>  #device <setting>
+//     #wait <ms>  #dialog <button>  #device <setting>  #join <name>  #leave <name>  #lockbutton
 //     #lock <key>  (a lock in range that accepts that key)  #ws <port> <client>=<key>,...  (the web service)
 using System;
 using System.Collections.Generic;
@@ -80,7 +80,10 @@ namespace FenleLin.Example
                     PutData(tap, arg);
                     StandIn.Device.Deliver(tap.ComponentType, tap);
                     break;
-                // Meeting (#join/#leave/#lockbutton) and door (#lock) events: their helpers add cases here.
+                // Meeting: someone joins or leaves; the lock button in the meeting.
+                case "join": StandIn.Galleno.MeetingHost.Join(arg); break;
+                case "leave": StandIn.Galleno.MeetingHost.Leave(arg); break;
+                case "lockbutton": StandIn.Galleno.MeetingHost.LockButton(); break;
                 // Door: a lock in range accepting that key; the web service started with client keys.
                 case "lock": StandIn.Justin.Lock.InRange(arg); break;
                 case "ws": StandIn.WebService.Server.Start(arg); break;
