@@ -1,0 +1,36 @@
+using System.Linq;
+using Xunit;
+
+namespace FenleLin.Tests
+{
+    /// <summary>Push notifications (issue 8).</summary>
+    public class PushTests
+    {
+        [Fact]
+        public void TokenReachesThePageAndANewOneReplacesIt()
+        {
+            Assert.Equal(new[] { "JS SA.NativeApp.AddAndroidToken('tok-1')", "JS SA.NativeApp.AddAndroidToken('tok-2')" },
+                AppRun.After("SaveDeviceToken\n#token tok-1\nSaveDeviceToken\n#token tok-2\nSaveDeviceToken\n"));
+        }
+
+        [Fact]
+        public void MessageShowsANotificationAndReachesThePageOnceOnResume()
+        {
+            Assert.Equal(new[] {
+                "NOTIFICATION Hi | There",
+                "JS SA.NativeApp.OnSleep()",
+                "JS SA.NativeApp.OnResume()",
+                "JS SA.NativeApp.NotificationReceived('{\"title\":\"Hi\",\"body\":\"There\"}');",
+                "JS SA.NativeApp.OnSleep()",
+                "JS SA.NativeApp.OnResume()" },
+                AppRun.After("#push {\"title\":\"Hi\",\"body\":\"There\"}\n#sleep\n#resume\n#wait 2300\n#sleep\n#resume\n#wait 2300\n"));
+        }
+
+        [Fact]
+        public void MessageWithoutBodyShowsNoNotificationButReachesThePage()
+        {
+            Assert.Equal(new[] { "JS SA.NativeApp.OnSleep()", "JS SA.NativeApp.OnResume()", "JS SA.NativeApp.NotificationReceived('{\"title\":\"Only\"}');" },
+                AppRun.After("#push {\"title\":\"Only\"}\n#sleep\n#resume\n#wait 2300\n"));
+        }
+    }
+}
