@@ -17,40 +17,29 @@ namespace StandIn {
 
 			JavaVM.Register (new JavaClass ("java/lang/String", "java/lang/Object", "java/lang/CharSequence", "java/lang/Comparable")
 				.Constructor ("()V", (o, a) => o.Value = "")
-				.Constructor ("(Ljava/lang/String;)V", (o, a) => o.Value = JavaVM.GetString ((JavaObject) a [0]) ?? throw new Java.Lang.NullPointerException ())
-				.Method ("length.()I", (o, a) => ((string) o.Value).Length)
-				.Method ("isEmpty.()Z", (o, a) => ((string) o.Value).Length == 0)
-				.Method ("charAt.(I)C", (o, a) => ((string) o.Value) [(int) a [0]]));
+				.Constructor ("(Ljava/lang/String;)V", (o, a) => o.Value = JavaVM.GetString ((JavaObject) a [0]) ?? throw new Java.Lang.NullPointerException ()));
 
 			JavaVM.Register (new JavaClass ("java/lang/Number", "java/lang/Object", "java/io/Serializable"));
-			Boxed ("java/lang/Integer", "I", typeof (int), true);
-			Boxed ("java/lang/Long", "J", typeof (long), true);
-			Boxed ("java/lang/Float", "F", typeof (float), true);
-			Boxed ("java/lang/Double", "D", typeof (double), true);
-			Boxed ("java/lang/Boolean", "Z", typeof (bool), false);
+			Boxed ("java/lang/Integer", "I", true);
+			Boxed ("java/lang/Long", "J", true);
+			Boxed ("java/lang/Float", "F", true);
+			Boxed ("java/lang/Double", "D", true);
+			Boxed ("java/lang/Boolean", "Z", false);
 
 			JavaVM.Register (new JavaClass ("java/net/URL", "java/lang/Object", "java/io/Serializable")
 				.Constructor ("(Ljava/lang/String;)V", (o, a) => o.Value = ParseUrl (JavaVM.GetString ((JavaObject) a [0])))
-				.Method ("toString.()Ljava/lang/String;", (o, a) => JavaVM.NewString ((string) o.Value))
-				.Method ("toExternalForm.()Ljava/lang/String;", (o, a) => JavaVM.NewString ((string) o.Value)));
+				.Method ("toString.()Ljava/lang/String;", (o, a) => JavaVM.NewString ((string) o.Value)));
 
 			JavaVM.Register (new JavaClass ("java/util/ArrayList", "java/lang/Object", "java/util/List", "java/util/Collection", "java/lang/Iterable")
 				.Constructor ("()V", (o, a) => o.Value = new List<object> ())
 				.Constructor ("(I)V", (o, a) => o.Value = new List<object> ((int) a [0]))
 				.Method ("size.()I", (o, a) => List (o).Count)
-				.Method ("isEmpty.()Z", (o, a) => List (o).Count == 0)
 				.Method ("get.(I)Ljava/lang/Object;", (o, a) => List (o) [(int) a [0]])
-				.Method ("set.(ILjava/lang/Object;)Ljava/lang/Object;", (o, a) => { var l = List (o); var old = l [(int) a [0]]; l [(int) a [0]] = a [1]; return old; })
-				.Method ("add.(Ljava/lang/Object;)Z", (o, a) => { List (o).Add (a [0]); return true; })
-				.Method ("add.(ILjava/lang/Object;)V", (o, a) => { List (o).Insert ((int) a [0], a [1]); return null; })
-				.Method ("remove.(I)Ljava/lang/Object;", (o, a) => { var l = List (o); var old = l [(int) a [0]]; l.RemoveAt ((int) a [0]); return old; })
-				.Method ("clear.()V", (o, a) => { List (o).Clear (); return null; })
-				.Method ("contains.(Ljava/lang/Object;)Z", (o, a) => List (o).Any (x => Same ((JavaObject) x, (JavaObject) a [0]))));
+				.Method ("add.(Ljava/lang/Object;)Z", (o, a) => { List (o).Add (a [0]); return true; }));
 
 			JavaVM.Register (new JavaClass ("java/util/HashMap", "java/lang/Object", "java/util/Map")
 				.Constructor ("()V", (o, a) => o.Value = NewMap ())
 				.Method ("size.()I", (o, a) => Map (o).Count)
-				.Method ("isEmpty.()Z", (o, a) => Map (o).Count == 0)
 				.Method ("get.(Ljava/lang/Object;)Ljava/lang/Object;", (o, a) => Map (o).TryGetValue (Key (a [0]), out var v) ? v : null)
 				.Method ("containsKey.(Ljava/lang/Object;)Z", (o, a) => Map (o).ContainsKey (Key (a [0])))
 				.Method ("put.(Ljava/lang/Object;Ljava/lang/Object;)Ljava/lang/Object;", (o, a) => {
@@ -58,24 +47,15 @@ namespace StandIn {
 					m.TryGetValue (Key (a [0]), out var old);
 					m [Key (a [0])] = (JavaObject) a [1];
 					return old;
-				})
-				.Method ("remove.(Ljava/lang/Object;)Ljava/lang/Object;", (o, a) => Map (o).Remove (Key (a [0]), out var old) ? old : null)
-				.Method ("clear.()V", (o, a) => { Map (o).Clear (); return null; }));
+				}));
 		}
 
-		static void Boxed (string name, string d, Type type, bool number)
+		static void Boxed (string name, string d, bool number)
 		{
 			var c = new JavaClass (name, number ? "java/lang/Number" : "java/lang/Object", "java/io/Serializable", "java/lang/Comparable")
 				.Constructor ("(" + d + ")V", (o, a) => o.Value = a [0])
-				.StaticMethod ("valueOf.(" + d + ")L" + name + ";", a => { var o = JavaVM.New (name, "(" + d + ")V", a [0]); return o; })
+				.StaticMethod ("valueOf.(" + d + ")L" + name + ";", a => JavaVM.New (name, "(" + d + ")V", a [0]))
 				.Method ("toString.()Ljava/lang/String;", (o, a) => JavaVM.NewString (Text (o.Value)));
-			if (number) {
-				c.Method ("intValue.()I", (o, a) => Convert.ToInt32 (o.Value))
-				 .Method ("longValue.()J", (o, a) => Convert.ToInt64 (o.Value))
-				 .Method ("floatValue.()F", (o, a) => Convert.ToSingle (o.Value))
-				 .Method ("doubleValue.()D", (o, a) => Convert.ToDouble (o.Value));
-			} else
-				c.Method ("booleanValue.()Z", (o, a) => (bool) o.Value);
 			JavaVM.Register (c);
 		}
 

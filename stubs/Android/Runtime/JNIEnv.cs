@@ -5,10 +5,7 @@ using Java.Interop;
 
 namespace Android.Runtime {
 	public static partial class JNIEnv {
-		public static IntPtr Handle => IntPtr.Zero;
-
 		public static IntPtr GetMethodID (IntPtr kls, string name, string signature) => StandIn.JavaVM.MethodId (kls, name, signature);
-		public static IntPtr GetStaticMethodID (IntPtr kls, string name, string signature) => StandIn.JavaVM.MethodId (kls, name, signature);
 
 		public static unsafe void CallVoidMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => StandIn.JavaVM.CallById (jobject, jmethod, parms);
 		public static unsafe void CallVoidMethod (IntPtr jobject, IntPtr jmethod) => CallVoidMethod (jobject, jmethod, (JValue*) null);
@@ -19,12 +16,6 @@ namespace Android.Runtime {
 		public static unsafe sbyte CallByteMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => StandIn.JavaVM.Result<sbyte> (StandIn.JavaVM.CallById (jobject, jmethod, parms));
 		public static unsafe sbyte CallByteMethod (IntPtr jobject, IntPtr jmethod) => CallByteMethod (jobject, jmethod, (JValue*) null);
 		public static unsafe sbyte CallByteMethod (IntPtr jobject, IntPtr jmethod, params JValue [] parms) { fixed (JValue* p = parms) return CallByteMethod (jobject, jmethod, p); }
-		public static unsafe char CallCharMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => StandIn.JavaVM.Result<char> (StandIn.JavaVM.CallById (jobject, jmethod, parms));
-		public static unsafe char CallCharMethod (IntPtr jobject, IntPtr jmethod) => CallCharMethod (jobject, jmethod, (JValue*) null);
-		public static unsafe char CallCharMethod (IntPtr jobject, IntPtr jmethod, params JValue [] parms) { fixed (JValue* p = parms) return CallCharMethod (jobject, jmethod, p); }
-		public static unsafe short CallShortMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => StandIn.JavaVM.Result<short> (StandIn.JavaVM.CallById (jobject, jmethod, parms));
-		public static unsafe short CallShortMethod (IntPtr jobject, IntPtr jmethod) => CallShortMethod (jobject, jmethod, (JValue*) null);
-		public static unsafe short CallShortMethod (IntPtr jobject, IntPtr jmethod, params JValue [] parms) { fixed (JValue* p = parms) return CallShortMethod (jobject, jmethod, p); }
 		public static unsafe int CallIntMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => StandIn.JavaVM.Result<int> (StandIn.JavaVM.CallById (jobject, jmethod, parms));
 		public static unsafe int CallIntMethod (IntPtr jobject, IntPtr jmethod) => CallIntMethod (jobject, jmethod, (JValue*) null);
 		public static unsafe int CallIntMethod (IntPtr jobject, IntPtr jmethod, params JValue [] parms) { fixed (JValue* p = parms) return CallIntMethod (jobject, jmethod, p); }
@@ -41,25 +32,19 @@ namespace Android.Runtime {
 		public static unsafe IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod) => CallObjectMethod (jobject, jmethod, (JValue*) null);
 		public static unsafe IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod, params JValue [] parms) { fixed (JValue* p = parms) return CallObjectMethod (jobject, jmethod, p); }
 
-		public static IntPtr FindClass (string classname) => StandIn.JavaVM.ClassHandle (classname.Replace ('.', '/'));
-		public static IntPtr FindClass (Type type) => FindClass (GetJniName (type));
 		public static IntPtr GetObjectClass (IntPtr jobject) => StandIn.JavaVM.ObjectClassHandle (jobject);
 		public static bool IsInstanceOf (IntPtr obj, IntPtr clazz) => StandIn.JavaVM.IsInstanceOf (obj, clazz);
 		public static string GetClassNameFromInstance (IntPtr jobject) => StandIn.JavaVM.FromHandle (jobject).ClassName.Replace ('/', '.');
 		public static string GetJniName (Type type) => StandIn.JavaVM.JniName (type);
 
 		public static IntPtr NewGlobalRef (IntPtr jobject) => jobject;
-		public static IntPtr NewLocalRef (IntPtr jobject) => jobject;
 		public static void DeleteLocalRef (IntPtr jobject) { }
 		public static void DeleteGlobalRef (IntPtr jobject) { }
-		public static void DeleteWeakGlobalRef (IntPtr jobject) { }
 
 		public static IntPtr NewString (string text) => text == null ? IntPtr.Zero : StandIn.JavaVM.NewString (text).Handle;
-		public static IntPtr NewString (char [] text, int length) => text == null ? IntPtr.Zero : NewString (new string (text, 0, length));
 		public static string GetString (IntPtr value, JniHandleOwnership transfer) => value == IntPtr.Zero ? null : StandIn.JavaVM.GetString (StandIn.JavaVM.FromHandle (value));
 
 		public static IntPtr ToLocalJniHandle (IJavaObject value) => value == null ? IntPtr.Zero : value.Handle;
-		public static IntPtr ToJniHandle (IJavaObject value) => value == null ? IntPtr.Zero : value.Handle;
 
 		public static IntPtr NewArray<T> (T [] array) => array == null ? IntPtr.Zero : StandIn.JavaVM.NewArray (array, typeof (T));
 		public static IntPtr NewArray (Array array, Type elementType) => array == null ? IntPtr.Zero : StandIn.JavaVM.NewArray (array, elementType);
@@ -67,7 +52,6 @@ namespace Android.Runtime {
 		public static Array GetArray (IntPtr array_ptr, JniHandleOwnership transfer, Type element_type = null) => array_ptr == IntPtr.Zero ? null : StandIn.JavaVM.GetArray (array_ptr, element_type);
 		public static void CopyArray<T> (IntPtr src, T [] dest) => StandIn.JavaVM.CopyArray (src, dest, typeof (T));
 		public static void CopyArray<T> (T [] src, IntPtr dest) => StandIn.JavaVM.CopyArray (src, dest, typeof (T));
-		public static int GetArrayLength (IntPtr array_ptr) => ((Array) StandIn.JavaVM.FromHandle (array_ptr).Value).Length;
 
 		public static IntPtr StartCreateInstance (string jniClassName, string signature, params JValue [] constructorParameters)
 			=> StandIn.JavaVM.StartCreate (jniClassName, null);

@@ -13,14 +13,8 @@ namespace Java.Interop {
 			Type = handle == IntPtr.Zero ? JniObjectReferenceType.Invalid : type;
 		}
 
-		public static void Dispose (ref JniObjectReference reference) => reference = default;
-		public static void Dispose (ref JniObjectReference reference, JniObjectReferenceOptions options) => reference = default;
-
 		public override string ToString () => "0x" + Handle.ToString ("x") + "/" + Type;
 	}
 
 	public enum JniObjectReferenceType { Invalid = 0, Local = 1, Global = 2, WeakGlobal = 3 }
-
-	[Flags]
-	public enum JniObjectReferenceOptions { None = 0, Copy = 1, DisposeSourceReference = 2, CopyAndDispose = 3, CopyAndDoNotRegister = 5 }
 }

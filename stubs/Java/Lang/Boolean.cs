@@ -13,27 +13,5 @@ namespace Java.Lang {
 		protected override Type ThresholdType => _members.ManagedPeerType;
 
 		public Boolean (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-
-		[Register (".ctor", "(Z)V", "")]
-		public unsafe Boolean (bool value) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
-		{
-			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue (value);
-			var r = _members.InstanceMethods.StartCreateInstance ("(Z)V", GetType (), __args);
-			SetHandle (r.Handle, JniHandleOwnership.TransferLocalRef);
-			_members.InstanceMethods.FinishCreateInstance ("(Z)V", this, __args);
-		}
-
-		public static unsafe Boolean ValueOf (bool value)
-		{
-			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue (value);
-			var r = _members.StaticMethods.InvokeObjectMethod ("valueOf.(Z)Ljava/lang/Boolean;", __args);
-			return GetObject<Boolean> (r.Handle, JniHandleOwnership.TransferLocalRef);
-		}
-
-		public unsafe bool BooleanValue () => _members.InstanceMethods.InvokeVirtualBooleanMethod ("booleanValue.()Z", this, null);
-
-		public static explicit operator bool (Boolean value) => value.BooleanValue ();
 	}
 }

@@ -13,11 +13,5 @@ namespace Java.Lang {
 		public Class (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 
 		public string Name => ((StandIn.JavaClass) StandIn.JavaVM.FromHandle (Handle).Value).Name.Replace ('/', '.');
-		public string SimpleName => Name.Substring (Name.LastIndexOf ('.') + 1);
-
-		public static Class FromType (Type type) => GetObject<Class> (JNIEnv.FindClass (type), JniHandleOwnership.TransferLocalRef);
-		public static Class ForName (string className) => GetObject<Class> (JNIEnv.FindClass (className), JniHandleOwnership.TransferLocalRef);
-
-		public override string ToString () => "class " + Name;
 	}
 }

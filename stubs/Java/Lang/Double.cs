@@ -13,25 +13,5 @@ namespace Java.Lang {
 		protected override Type ThresholdType => _members.ManagedPeerType;
 
 		public Double (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-
-		[Register (".ctor", "(D)V", "")]
-		public unsafe Double (double value) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
-		{
-			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue (value);
-			var r = _members.InstanceMethods.StartCreateInstance ("(D)V", GetType (), __args);
-			SetHandle (r.Handle, JniHandleOwnership.TransferLocalRef);
-			_members.InstanceMethods.FinishCreateInstance ("(D)V", this, __args);
-		}
-
-		public static unsafe Double ValueOf (double value)
-		{
-			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue (value);
-			var r = _members.StaticMethods.InvokeObjectMethod ("valueOf.(D)Ljava/lang/Double;", __args);
-			return GetObject<Double> (r.Handle, JniHandleOwnership.TransferLocalRef);
-		}
-
-		public static explicit operator double (Double value) => value.DoubleValue ();
 	}
 }

@@ -6,9 +6,5 @@ using Java.Interop;
 namespace Java.Lang {
 	[Register ("java/lang/CharSequence", "", "Java.Lang.ICharSequenceInvoker")]
 	public partial interface ICharSequence : IJavaObject, IJavaPeerable {
-		char CharAt (int index);
-		int Length ();
-		ICharSequence SubSequenceFormatted (int start, int end);
-		string ToString ();
 	}
 }

@@ -5,6 +5,5 @@ using Java.Interop;
 namespace Java.Lang {
 	[Register ("java/lang/Iterable", "", "Java.Lang.IIterableInvoker")]
 	public partial interface IIterable : IJavaObject, IJavaPeerable {
-		Java.Util.IIterator Iterator ();
 	}
 }

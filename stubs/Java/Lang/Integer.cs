@@ -13,25 +13,5 @@ namespace Java.Lang {
 		protected override Type ThresholdType => _members.ManagedPeerType;
 
 		public Integer (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-
-		[Register (".ctor", "(I)V", "")]
-		public unsafe Integer (int value) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
-		{
-			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue (value);
-			var r = _members.InstanceMethods.StartCreateInstance ("(I)V", GetType (), __args);
-			SetHandle (r.Handle, JniHandleOwnership.TransferLocalRef);
-			_members.InstanceMethods.FinishCreateInstance ("(I)V", this, __args);
-		}
-
-		public static unsafe Integer ValueOf (int value)
-		{
-			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue (value);
-			var r = _members.StaticMethods.InvokeObjectMethod ("valueOf.(I)Ljava/lang/Integer;", __args);
-			return GetObject<Integer> (r.Handle, JniHandleOwnership.TransferLocalRef);
-		}
-
-		public static explicit operator int (Integer value) => value.IntValue ();
 	}
 }

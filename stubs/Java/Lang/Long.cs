@@ -13,25 +13,5 @@ namespace Java.Lang {
 		protected override Type ThresholdType => _members.ManagedPeerType;
 
 		public Long (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-
-		[Register (".ctor", "(J)V", "")]
-		public unsafe Long (long value) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
-		{
-			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue (value);
-			var r = _members.InstanceMethods.StartCreateInstance ("(J)V", GetType (), __args);
-			SetHandle (r.Handle, JniHandleOwnership.TransferLocalRef);
-			_members.InstanceMethods.FinishCreateInstance ("(J)V", this, __args);
-		}
-
-		public static unsafe Long ValueOf (long value)
-		{
-			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue (value);
-			var r = _members.StaticMethods.InvokeObjectMethod ("valueOf.(J)Ljava/lang/Long;", __args);
-			return GetObject<Long> (r.Handle, JniHandleOwnership.TransferLocalRef);
-		}
-
-		public static explicit operator long (Long value) => value.LongValue ();
 	}
 }

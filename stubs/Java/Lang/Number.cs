@@ -13,10 +13,5 @@ namespace Java.Lang {
 		protected override Type ThresholdType => _members.ManagedPeerType;
 
 		protected Number (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-
-		public virtual unsafe int IntValue () => _members.InstanceMethods.InvokeAbstractInt32Method ("intValue.()I", this, null);
-		public virtual unsafe long LongValue () => _members.InstanceMethods.InvokeAbstractInt64Method ("longValue.()J", this, null);
-		public virtual unsafe float FloatValue () => _members.InstanceMethods.InvokeAbstractSingleMethod ("floatValue.()F", this, null);
-		public virtual unsafe double DoubleValue () => _members.InstanceMethods.InvokeAbstractDoubleMethod ("doubleValue.()D", this, null);
 	}
 }

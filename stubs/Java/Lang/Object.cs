@@ -70,8 +70,6 @@ namespace Java.Lang {
 		internal static IJavaPeerable GetObject (IntPtr handle, JniHandleOwnership transfer, Type type)
 			=> StandIn.JavaVM.GetPeer (handle, type ?? typeof (Object));
 
-		public Class Class => GetObject<Class> (JNIEnv.GetObjectClass (handle), JniHandleOwnership.TransferLocalRef);
-
 		public void Dispose ()
 		{
 			Dispose (true);

@@ -17,8 +17,5 @@ namespace Java.Lang {
 		public String (string value) : base (JNIEnv.NewString (value ?? throw new ArgumentNullException (nameof (value))), JniHandleOwnership.TransferLocalRef) { }
 
 		public override string ToString () => JNIEnv.GetString (Handle, JniHandleOwnership.DoNotTransfer);
-		public char CharAt (int index) => ToString () [index];
-		public int Length () => ToString ().Length;
-		public ICharSequence SubSequenceFormatted (int start, int end) => new String (ToString ().Substring (start, end - start));
 	}
 }

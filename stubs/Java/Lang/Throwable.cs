@@ -40,12 +40,6 @@ namespace Java.Lang {
 				Object.RegisterPeer (value, this);
 		}
 
-		public virtual string LocalizedMessage => Message;
-		public Throwable Cause => InnerException as Throwable;
-		public Class Class => Object.GetObject<Class> (JNIEnv.GetObjectClass (handle), JniHandleOwnership.TransferLocalRef);
-
-		public virtual void PrintStackTrace () => Console.Error.WriteLine (ToString ());
-
 		public static Throwable FromException (System.Exception e)
 			=> e == null ? null : e as Throwable ?? new StandIn.JavaVM.ManagedThrowable (e);
 

@@ -12,7 +12,7 @@ namespace Java.Net {
 		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
 		protected override Type ThresholdType => _members.ManagedPeerType;
 
-		protected URL (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+		internal URL (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
 		[Register (".ctor", "(Ljava/lang/String;)V", "")]
 		public unsafe URL (string spec) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)

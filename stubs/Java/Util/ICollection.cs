@@ -5,6 +5,5 @@ using Java.Interop;
 namespace Java.Util {
 	[Register ("java/util/Collection", "", "Java.Util.ICollectionInvoker")]
 	public partial interface ICollection : Java.Lang.IIterable, IJavaObject, IJavaPeerable {
-		int Size ();
 	}
 }

@@ -5,8 +5,5 @@ using Java.Interop;
 namespace Java.Util {
 	[Register ("java/util/Iterator", "", "Java.Util.IIteratorInvoker")]
 	public partial interface IIterator : IJavaObject, IJavaPeerable {
-		bool HasNext ();
-		Java.Lang.Object Next ();
-		void Remove ();
 	}
 }

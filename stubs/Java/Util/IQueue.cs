@@ -5,8 +5,5 @@ using Java.Interop;
 namespace Java.Util {
 	[Register ("java/util/Queue", "", "Java.Util.IQueueInvoker")]
 	public partial interface IQueue : ICollection, IJavaObject, IJavaPeerable {
-		bool Offer (Java.Lang.Object e);
-		Java.Lang.Object Peek ();
-		Java.Lang.Object Poll ();
 	}
 }

@@ -6,8 +6,5 @@ namespace Java.Lang.Annotation {
 	[Register ("java/lang/annotation/Annotation", "", "Java.Lang.Annotation.IAnnotationInvoker")]
 	public partial interface IAnnotation : IJavaObject, IJavaPeerable {
 		Java.Lang.Class AnnotationType ();
-		bool Equals (Java.Lang.Object obj);
-		int GetHashCode ();
-		string ToString ();
 	}
 }

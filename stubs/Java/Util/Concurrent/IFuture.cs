@@ -5,9 +5,5 @@ using Java.Interop;
 namespace Java.Util.Concurrent {
 	[Register ("java/util/concurrent/Future", "", "Java.Util.Concurrent.IFutureInvoker")]
 	public partial interface IFuture : IJavaObject, IJavaPeerable {
-		bool IsDone { get; }
-		bool IsCancelled { get; }
-		bool Cancel (bool mayInterruptIfRunning);
-		Java.Lang.Object Get ();
 	}
 }

@@ -12,7 +12,7 @@ namespace Java.Util.Concurrent {
 		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
 		protected override Type ThresholdType => _members.ManagedPeerType;
 
-		protected TimeUnit (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+		internal TimeUnit (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
 		static TimeUnit Get (string id) => GetObject<TimeUnit> (_members.StaticFields.GetObjectValue (id).Handle, JniHandleOwnership.TransferLocalRef);
 		public static TimeUnit Milliseconds => Get ("MILLISECONDS.Ljava/util/concurrent/TimeUnit;");
