@@ -10,7 +10,10 @@ namespace FenleLin.Tests
         static readonly string Example = typeof(FenleLin.Example.AppHost).Assembly.Location;
 
         /// <summary>What the host showed, one line each.</summary>
-        public static string[] Lines(string input, params string[] settings)
+        public static string[] Lines(string input, params string[] settings) => Run(input, settings).Shown;
+
+        /// <summary>What the host showed, and the app's log (its standard error).</summary>
+        public static (string[] Shown, string Log) Run(string input, params string[] settings)
         {
             var psi = new ProcessStartInfo("dotnet") { RedirectStandardInput = true, RedirectStandardOutput = true, RedirectStandardError = true };
             psi.ArgumentList.Add(Example);
@@ -21,7 +24,7 @@ namespace FenleLin.Tests
             p.StandardInput.Close();
             var output = p.StandardOutput.ReadToEnd();
             if (!p.WaitForExit(60000)) { p.Kill(); throw new TimeoutException(err.Result); }
-            return output.Split('\n', StringSplitOptions.RemoveEmptyEntries).Select(l => l.TrimEnd('\r')).ToArray();
+            return (output.Split('\n', StringSplitOptions.RemoveEmptyEntries).Select(l => l.TrimEnd('\r')).ToArray(), err.Result);
         }
 
         /// <summary>The lines after the start's own (LOAD and what the start asks).</summary>

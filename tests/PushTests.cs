@@ -32,5 +32,14 @@ namespace FenleLin.Tests
             Assert.Equal(new[] { "JS SA.NativeApp.OnSleep()", "JS SA.NativeApp.OnResume()", "JS SA.NativeApp.NotificationReceived('{\"title\":\"Only\"}');" },
                 AppRun.After("#push {\"title\":\"Only\"}\n#sleep\n#resume\n#wait 2300\n"));
         }
+
+        [Fact]
+        public void LaunchFromATappedNotificationHandsItToThePlugin()
+        {
+            var run = AppRun.Run("", "notification={\"title\":\"Hi\",\"room\":\"r1\"}", "grant=fine", "bluetooth=on");
+            Assert.Equal(new[] { "START FenleLin.Droid.MainActivity", "LOAD https://portal.example:10987/WebApp/index.action" }, run.Shown);
+            Assert.Contains("FirebasePushNotification: OnOpened {\"title\":\"Hi\",\"room\":\"r1\"}", run.Log);
+            Assert.DoesNotContain("OnOpened", AppRun.Run("", "grant=fine").Log);
+        }
     }
 }
