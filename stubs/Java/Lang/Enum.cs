@@ -14,14 +14,6 @@ namespace Java.Lang {
 
 		protected Enum (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 
-		public unsafe string Name ()
-		{
-			var r = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("name.()Ljava/lang/String;", this, null);
-			return JNIEnv.GetString (r.Handle, JniHandleOwnership.TransferLocalRef);
-		}
-
-		public unsafe int Ordinal () => _members.InstanceMethods.InvokeNonvirtualInt32Method ("ordinal.()I", this, null);
-
 		public unsafe int CompareTo (Object o)
 		{
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
