@@ -67,9 +67,11 @@ namespace FenleLin.Tests
         }
 
         [Fact]
-        public void MalformedServerUrlStartsNothing()
+        public void MalformedServerUrlOrFlagStartsNothing()
         {
             Assert.Empty(AppRun.After("JoinCall@bad@room1@Alice@false@false@\n"));
+            Assert.Empty(AppRun.After("SetFeatureFlag@{\"resolution\":\"high\"}\nJoinCall@https://meet.example@room1@Alice@false@false@\n"));
+            Assert.Empty(AppRun.After("JoinCall@https://meet.example@room1@Alice@maybe@false@\n"));
         }
     }
 }
