@@ -17,7 +17,6 @@ namespace StandIn
         public static bool BluetoothPresent = true, BluetoothEnabled = true, GpsEnabled = true;
         public static bool FingerprintHardware = true;
         public static readonly HashSet<string> EnrolledFingers = new HashSet<string>();
-        public static bool NightMode;
         public static string Model = "Pixel 4", Manufacturer = "Google", Name = "Pixel", Version = "10";
         public static readonly Dictionary<string, string> Preferences = new Dictionary<string, string>();
 
@@ -50,7 +49,6 @@ namespace StandIn
                 case "finger": FingerprintHardware = value != "none"; break;
                 case "enroll": foreach (var f in value.Split(',', StringSplitOptions.RemoveEmptyEntries)) EnrolledFingers.Add(f); break;
                 case "unenroll": EnrolledFingers.Clear(); break;
-                case "night": NightMode = on; break;
                 case "model": Model = value; break;
                 case "manufacturer": Manufacturer = value; break;
                 case "name": Name = value; break;

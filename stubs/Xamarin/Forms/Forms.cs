@@ -42,7 +42,7 @@ namespace Xamarin.Forms
         {
             public bool IsInvokeRequired => !StandIn.Host.IsMainThread;
             public string RuntimePlatform => Device.Android;
-            public OSAppTheme RequestedTheme => StandIn.Device.NightMode ? OSAppTheme.Dark : OSAppTheme.Light;
+            public OSAppTheme RequestedTheme => OSAppTheme.Unspecified;
             public void BeginInvokeOnMainThread(Action action) => StandIn.Host.Post(action);
             public Assembly[] GetAssemblies() => AppDomain.CurrentDomain.GetAssemblies();
             public Ticker CreateTicker() => throw new NotSupportedException("stand-in");
