@@ -5,7 +5,7 @@
 // Usage: dotnet run --project example -- [setting ...] < lines
 //   settings (also as "#device <setting>" lines): sdk=<level>  grant=<perm,...>  deny=<perm,...>
 //     rationale=<perm,...>  norationale=<perm,...>  (perm: fine, coarse or a full name)
-//     bluetooth=absent|off|on  gps=off|on  finger=none|present  enroll=<id,...>  unenroll=
+//     bluetooth=absent|off|on  gps=off|on  finger=none|present  enroll=<id,...>
 //     model= manufacturer= name= version=  pref.<key>=<value>
 //     notification=<json>  (the app is launched by tapping a notification with that data)
 //   lines: a plain line is a page message (jsBridge.invokeAction(line)); host events:

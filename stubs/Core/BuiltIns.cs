@@ -15,9 +15,7 @@ namespace StandIn {
 				.Method ("hashCode.()I", (o, a) => HashCode (o))
 				.Method ("equals.(Ljava/lang/Object;)Z", (o, a) => Same (o, (JavaObject) a [0])));
 
-			JavaVM.Register (new JavaClass ("java/lang/String", "java/lang/Object", "java/lang/CharSequence", "java/lang/Comparable")
-				.Constructor ("()V", (o, a) => o.Value = "")
-				.Constructor ("(Ljava/lang/String;)V", (o, a) => o.Value = JavaVM.GetString ((JavaObject) a [0]) ?? throw new Java.Lang.NullPointerException ()));
+			JavaVM.Register (new JavaClass ("java/lang/String", "java/lang/Object", "java/lang/CharSequence", "java/lang/Comparable"));
 
 			JavaVM.Register (new JavaClass ("java/lang/Number", "java/lang/Object", "java/io/Serializable"));
 			Boxed ("java/lang/Integer", "I", true);
@@ -31,21 +29,14 @@ namespace StandIn {
 				.Method ("toString.()Ljava/lang/String;", (o, a) => JavaVM.NewString ((string) o.Value)));
 
 			JavaVM.Register (new JavaClass ("java/util/ArrayList", "java/lang/Object", "java/util/List", "java/util/Collection", "java/lang/Iterable")
-				.Constructor ("()V", (o, a) => o.Value = new List<object> ())
-				.Constructor ("(I)V", (o, a) => o.Value = new List<object> ((int) a [0]))
-				.Method ("size.()I", (o, a) => List (o).Count)
-				.Method ("get.(I)Ljava/lang/Object;", (o, a) => List (o) [(int) a [0]])
-				.Method ("add.(Ljava/lang/Object;)Z", (o, a) => { List (o).Add (a [0]); return true; }));
+				.Constructor ("()V", (o, a) => o.Value = new List<object> ()));
 
 			JavaVM.Register (new JavaClass ("java/util/HashMap", "java/lang/Object", "java/util/Map")
 				.Constructor ("()V", (o, a) => o.Value = NewMap ())
-				.Method ("size.()I", (o, a) => Map (o).Count)
-				.Method ("get.(Ljava/lang/Object;)Ljava/lang/Object;", (o, a) => Map (o).TryGetValue (Key (a [0]), out var v) ? v : null)
-				.Method ("containsKey.(Ljava/lang/Object;)Z", (o, a) => Map (o).ContainsKey (Key (a [0])))
 				.Method ("put.(Ljava/lang/Object;Ljava/lang/Object;)Ljava/lang/Object;", (o, a) => {
 					var m = Map (o);
-					m.TryGetValue (Key (a [0]), out var old);
-					m [Key (a [0])] = (JavaObject) a [1];
+					m.TryGetValue ((JavaObject) a [0], out var old);
+					m [(JavaObject) a [0]] = (JavaObject) a [1];
 					return old;
 				}));
 		}
@@ -102,17 +93,11 @@ namespace StandIn {
 
 		sealed class KeyComparer : IEqualityComparer<JavaObject> {
 			public bool Equals (JavaObject x, JavaObject y) => Same (x, y);
-			public int GetHashCode (JavaObject o) => o == null ? 0 : HashCode (o);
+			public int GetHashCode (JavaObject o) => HashCode (o);
 		}
 
 		internal static Dictionary<JavaObject, JavaObject> NewMap () => new Dictionary<JavaObject, JavaObject> (new KeyComparer ());
 
-		// Dictionary keys can't be null; Java's HashMap allows one null key.
-		static readonly JavaObject nullKey = new JavaObject (IntPtr.Zero, "null", null);
-		internal static JavaObject Key (object key) => (JavaObject) key ?? nullKey;
-		internal static JavaObject Unkey (JavaObject key) => ReferenceEquals (key, nullKey) ? null : key;
-
-		static List<object> List (JavaObject o) => (List<object>) o.Value;
 		static Dictionary<JavaObject, JavaObject> Map (JavaObject o) => (Dictionary<JavaObject, JavaObject>) o.Value;
 	}
 }

@@ -15,7 +15,7 @@ namespace StandIn {
 		{
 			Name = name;
 			Super = name == "java/lang/Object" ? null : super;
-			Interfaces = interfaces ?? new string [0];
+			Interfaces = interfaces;
 		}
 
 		public string Name { get; }

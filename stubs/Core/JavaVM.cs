@@ -144,17 +144,17 @@ namespace StandIn {
 
 		// ---- creating peers' Java-side objects ----
 
-		internal static IntPtr StartCreate (JniPeerMembers members, Type declaringType)
+		internal static IntPtr StartCreate (JniPeerMembers members)
 			=> Alloc (Class (members.JniPeerTypeName).Name).Handle;
 
 		internal static unsafe void FinishCreate (JniPeerMembers members, string signature, IJavaPeerable self, JniArgumentValue* parameters)
 			=> Construct (Class (members.JniPeerTypeName), Check (JavaObjectOf (self)), signature, Decode (signature, parameters));
 
-		internal static IntPtr StartCreate (string jniClassName, Type type)
+		internal static IntPtr StartCreate (string jniClassName)
 		{
 			if (Registered (jniClassName) != null)
 				return Alloc (jniClassName).Handle;
-			var managed = type ?? ManagedType (jniClassName);
+			var managed = ManagedType (jniClassName);
 			if (managed != null && !IsBound (managed))
 				return Alloc ("java/lang/Object").Handle;	// the Java wrapper of a managed class
 			throw new Java.Lang.NoClassDefFoundError (jniClassName);
@@ -213,7 +213,7 @@ namespace StandIn {
 			return Call (target, id, args);
 		}
 
-		internal static IntPtr MethodId (IntPtr kls, string name, string signature)
+		internal static IntPtr MethodId (string name, string signature)
 		{
 			lock (methodIds) {
 				var id = name + "." + signature;
@@ -564,9 +564,8 @@ namespace StandIn {
 
 		internal static Array GetArray (IntPtr handle, Type elementType)
 		{
-			var src = (Array) FromHandle (handle).Value;
-			var dest = Array.CreateInstance (elementType ?? (src is JavaObject [] ? typeof (Java.Lang.Object) : src.GetType ().GetElementType ()), src.Length);
-			CopyArray (handle, dest, dest.GetType ().GetElementType ());
+			var dest = Array.CreateInstance (elementType, ((Array) FromHandle (handle).Value).Length);
+			CopyArray (handle, dest, elementType);
 			return dest;
 		}
 
@@ -582,12 +581,6 @@ namespace StandIn {
 			var to = (Array) FromHandle (dest).Value;
 			for (int i = 0; i < Math.Min (src.Length, to.Length); i++)
 				to.SetValue (to is JavaObject [] ? ToJava (src.GetValue (i)) : src.GetValue (i), i);
-		}
-
-		// A managed exception crossing into Java (as Xamarin's JavaProxyThrowable).
-		internal sealed class ManagedThrowable : Java.Lang.Throwable {
-			internal readonly System.Exception Inner;
-			internal ManagedThrowable (System.Exception e) : base (e.ToString ()) { Inner = e; }
 		}
 	}
 }

@@ -22,10 +22,9 @@ namespace StandIn.Galleno
 
         internal static void Connect(JavaObject view, JavaObject activity, MeetingSdk.Options options)
         {
-            string server = options.ServerURL == null ? "" : JavaVM.GetString((JavaObject)JavaVM.Call(options.ServerURL, "toString.()Ljava/lang/String;"));
+            string server = JavaVM.GetString((JavaObject)JavaVM.Call(options.ServerURL, "toString.()Ljava/lang/String;"));
             var m = new Meeting { view = view, activity = activity, options = options, url = server.TrimEnd('/') + "/" + options.Room };
-            string name = options.UserInfo == null ? null : options.UserInfo.Fields["displayName"] as string;
-            Host.Print("MEETING", "join " + m.url + " as " + (name ?? "(no name)")
+            Host.Print("MEETING", "join " + m.url + " as " + options.UserInfo.Fields["displayName"]
                 + ", audio " + (options.AudioMuted == true ? "muted" : "on")
                 + ", video " + (options.VideoMuted == true ? "muted" : "on")
                 + ", welcome page " + (options.WelcomePageEnabled == false ? "off" : "on"));

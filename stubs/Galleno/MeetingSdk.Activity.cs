@@ -39,8 +39,7 @@ namespace StandIn.Galleno
                 .Constructor("(Landroid/content/Context;)V", (self, a) => self.Fields["activity"] = a[0])
                 .Method("join.(L" + OptionsClass + ";)V", (self, a) =>
                 {
-                    var given = ((JavaObject)a[0])?.Value as Options ?? new Options();
-                    Meeting.Connect(self, (JavaObject)self.Fields["activity"], given.Over(defaultOptions));
+                    Meeting.Connect(self, (JavaObject)self.Fields["activity"], (Options)((JavaObject)a[0]).Value);
                     return null;
                 })
                 .Method("leave.()V", (self, a) =>

@@ -1,7 +1,7 @@
 // Stand-in for the Java side of the Galleno Meet SDK (org.galleno.meet.sdk, the library behind
 // 004_Sdk): the classes a meeting reaches, registered with the JNI stand-in. This file: the
-// conference options and their builder, the user info, GallenoMeet's default options and the
-// broadcast action types; MeetingSdk.Activity.cs: the meeting activity and view.
+// conference options and their builder, the user info, GallenoMeet's default options (cleared) and
+// the broadcast action types the app sends; MeetingSdk.Activity.cs: the meeting activity and view.
 using System.Collections.Generic;
 
 namespace StandIn.Galleno
@@ -13,7 +13,6 @@ namespace StandIn.Galleno
         const string BuilderClass = OptionsClass + "$Builder";
         const string BuilderRet = ")L" + BuilderClass + ";";
         const string TypeClass = Pkg + "BroadcastAction$Type";
-        static bool registered;
 
         /// <summary>What a builder was given, and what the options it builds carry (null: not set).</summary>
         internal sealed partial class Options
@@ -23,50 +22,17 @@ namespace StandIn.Galleno
             public bool? AudioMuted, VideoMuted, WelcomePageEnabled;
             public readonly List<KeyValuePair<string, object>> Flags = new List<KeyValuePair<string, object>>();
 
-            public Options Copy()
-            {
-                var o = (Options)MemberwiseClone();
-                var flags = new List<KeyValuePair<string, object>>(Flags);
-                o.Flags.Clear();
-                o.Flags.AddRange(flags);
-                return o;
-            }
-
             public void SetFlag(string key, object value)
             {
                 Flags.RemoveAll(f => f.Key == key);
                 Flags.Add(new KeyValuePair<string, object>(key, value));
             }
-
-            /// <summary>GallenoMeetView.join merges the default options under the ones given.</summary>
-            public Options Over(Options defaults)
-            {
-                if (defaults == null) return this;
-                var o = Copy();
-                o.ServerURL ??= defaults.ServerURL; o.UserInfo ??= defaults.UserInfo; o.Room ??= defaults.Room;
-                o.AudioMuted ??= defaults.AudioMuted; o.VideoMuted ??= defaults.VideoMuted;
-                o.WelcomePageEnabled ??= defaults.WelcomePageEnabled;
-                foreach (var f in defaults.Flags)
-                    if (!o.Flags.Exists(x => x.Key == f.Key)) o.Flags.Add(f);
-                return o;
-            }
         }
 
-        static Options defaultOptions;
-
-        /// <summary>The SDK is part of the app's package: its classes are there from the start.</summary>
+        /// <summary>The SDK is part of the app's package: its Java-side classes are registered from the start.</summary>
         [System.Runtime.CompilerServices.ModuleInitializer]
-        internal static void Load() => Register();
-
-        /// <summary>Registers the SDK's Java-side classes (once).</summary>
-        public static void Register()
+        internal static void Register()
         {
-            lock (typeof(MeetingSdk))
-            {
-                if (registered) return;
-                registered = true;
-            }
-
             JavaVM.Register(new JavaClass(Pkg + "GallenoMeetUserInfo")
                 .Constructor("()V", (self, a) => self.Fields["displayName"] = null)
                 .Method("setDisplayName.(Ljava/lang/String;)V", (self, a) => { self.Fields["displayName"] = Str(a[0]); return null; }));
@@ -84,7 +50,7 @@ namespace StandIn.Galleno
                 .Method("build.()L" + OptionsClass + ";", (self, a) =>
                 {
                     var options = JavaVM.New(OptionsClass);
-                    options.Value = ((Options)self.Value).Copy();
+                    options.Value = self.Value;
                     return options;
                 }));
 
@@ -92,29 +58,14 @@ namespace StandIn.Galleno
             JavaVM.Register(new JavaClass(OptionsClass, "java/lang/Object", "android/os/Parcelable")
                 .Constructor("()V", (self, a) => { }));
 
+            // The app only clears the default options (sets null) before it joins with its own.
             JavaVM.Register(new JavaClass(Pkg + "GallenoMeet")
                 .StaticMethod("setDefaultConferenceOptions.(L" + OptionsClass + ";)V", a =>
-                {
-                    defaultOptions = ((JavaObject)a[0])?.Value as Options;
-                    return null;
-                }));
+                    a[0] == null ? null : throw new System.NotSupportedException("stand-in")));
 
-            var types = new JavaClass(TypeClass, "java/lang/Enum")
-                .Constructor("(Ljava/lang/String;)V", (self, a) => self.Value = Str(a[0]))
-                .Method("getAction.()Ljava/lang/String;", (self, a) => JavaVM.NewString(Action((string)self.Value)));
-            var constants = new Dictionary<string, JavaObject>();
-            foreach (var name in new[] { "HANG_UP", "LOCK_CONFERENCE", "RETRIEVE_PARTICIPANTS_INFO", "SEND_ENDPOINT_TEXT_MESSAGE",
-                "SET_AUDIO_MUTED", "SET_PINNED_PARTICIPANT", "SET_TILE_VIEW", "SET_VIDEO_LARGE", "Set_Password_Event", "TOGGLE_SCREEN_SHARE" })
-                types.StaticField(name + ".L" + TypeClass + ";", () =>
-                {
-                    lock (constants)
-                    {
-                        if (!constants.TryGetValue(name, out var c))
-                            constants[name] = c = JavaVM.New(TypeClass, "(Ljava/lang/String;)V", JavaVM.NewString(name));
-                        return c;
-                    }
-                });
-            JavaVM.Register(types);
+            JavaVM.Register(new JavaClass(TypeClass, "java/lang/Enum")
+                .Method("getAction.()Ljava/lang/String;", (self, a) => JavaVM.NewString(Action((string)self.Value)))
+                .Constants("SET_PINNED_PARTICIPANT", "SET_TILE_VIEW", "Set_Password_Event"));
 
             RegisterActivity();
         }
@@ -128,6 +79,6 @@ namespace StandIn.Galleno
             return builder;
         }
 
-        static string Str(object javaString) => javaString == null ? null : JavaVM.GetString((JavaObject)javaString);
+        static string Str(object javaString) => JavaVM.GetString((JavaObject)javaString);
     }
 }

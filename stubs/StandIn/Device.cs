@@ -36,7 +36,7 @@ namespace StandIn
         {
             var kv = setting.Split('=', 2);
             string key = kv[0].Trim(), value = kv.Length > 1 ? kv[1].Trim() : "";
-            bool on = value == "on" || value == "true" || value == "yes";
+            bool on = value == "on";
             switch (key)
             {
                 case "sdk": SdkInt = int.Parse(value); break;
@@ -48,7 +48,6 @@ namespace StandIn
                 case "gps": GpsEnabled = on; break;
                 case "finger": FingerprintHardware = value != "none"; break;
                 case "enroll": foreach (var f in value.Split(',', StringSplitOptions.RemoveEmptyEntries)) EnrolledFingers.Add(f); break;
-                case "unenroll": EnrolledFingers.Clear(); break;
                 case "model": Model = value; break;
                 case "manufacturer": Manufacturer = value; break;
                 case "name": Name = value; break;
@@ -83,7 +82,7 @@ namespace StandIn
         }
 
         /// <summary>startActivity / startActivityForResult: prints START, and brings up an activity of the app.</summary>
-        public static void Start(Context from, Intent intent, int requestCode)
+        public static void Start(Intent intent)
         {
             Host.Print("START", intent.Describe());
             if (intent.ComponentType != null)
@@ -91,7 +90,7 @@ namespace StandIn
         }
 
         /// <summary>Creates an activity of the app and runs it to the resumed state, stopping the one below.</summary>
-        public static Activity Launch(Type type, Intent intent)
+        public static void Launch(Type type, Intent intent)
         {
             var below = CurrentActivity;
             if (below != null && InForeground) below.PerformPause();
@@ -100,11 +99,10 @@ namespace StandIn
             stack.Add(a);
             InForeground = true;
             a.PerformCreate(null);
-            if (a.IsFinishing) return a;
+            if (a.IsFinishing) return;
             a.PerformStart();
             a.PerformResume();
             if (below != null && !below.IsFinishing) below.PerformStop();
-            return a;
         }
 
         /// <summary>A new intent for a running activity of that type (singleTop / clearTop), else a launch.</summary>

@@ -25,7 +25,7 @@ namespace StandIn
             }
             var m = target.GetType().GetMethods().FirstOrDefault(x =>
                 x.GetCustomAttribute<Android.Webkit.JavascriptInterfaceAttribute>() != null &&
-                ExportName(x) == method);
+                (x.GetCustomAttribute<Java.Interop.ExportAttribute>()?.Name ?? x.Name) == method);
             if (m == null)
             {
                 Console.Error.WriteLine("page: " + name + "." + method + " is not a function");
@@ -35,12 +35,6 @@ namespace StandIn
             bridge.Start();
             while (!bridge.Join(5))
                 Host.RunPending();
-        }
-
-        static string ExportName(MethodInfo m)
-        {
-            var export = m.GetCustomAttributes().FirstOrDefault(a => a.GetType().Name == "ExportAttribute");
-            return export?.GetType().GetProperty("Name")?.GetValue(export) as string ?? m.Name;
         }
     }
 }

@@ -14,40 +14,27 @@ namespace StandIn.WebService
         static HttpListener listener;
         static readonly Dictionary<string, string> keys = new Dictionary<string, string>();
 
-        /// <summary>Starts serving from "<port> c1=KEY1,c2=KEY2" (the example's "#ws" line).</summary>
+        /// <summary>Starts serving on http://127.0.0.1:<port>/ from "<port> c1=KEY1,c2=KEY2" (the
+        /// example's "#ws" line), in place of the one serving before.</summary>
         public static void Start(string arg)
         {
             var parts = arg.Trim().Split(' ', 2, StringSplitOptions.RemoveEmptyEntries);
-            var clientKeys = new Dictionary<string, string>();
-            if (parts.Length > 1)
-                foreach (var pair in parts[1].Split(',', StringSplitOptions.RemoveEmptyEntries))
-                {
-                    var kv = pair.Split('=', 2);
-                    clientKeys[kv[0].Trim()] = kv.Length > 1 ? kv[1].Trim() : "";
-                }
-            Start(int.Parse(parts[0]), clientKeys);
-        }
-
-        /// <summary>Starts serving on http://127.0.0.1:<paramref name="port"/>/ with these client keys.</summary>
-        public static void Start(int port, IDictionary<string, string> clientKeys)
-        {
             lock (keys)
             {
                 keys.Clear();
-                foreach (var kv in clientKeys) keys[kv.Key] = kv.Value;
+                if (parts.Length > 1)
+                    foreach (var pair in parts[1].Split(',', StringSplitOptions.RemoveEmptyEntries))
+                    {
+                        var kv = pair.Split('=', 2);
+                        keys[kv[0].Trim()] = kv.Length > 1 ? kv[1].Trim() : "";
+                    }
             }
-            Stop();
+            listener?.Close();
             listener = new HttpListener();
-            listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
+            listener.Prefixes.Add("http://127.0.0.1:" + int.Parse(parts[0]) + "/");
             listener.Start();
             var l = listener;
             new Thread(() => Serve(l)) { Name = "WebService", IsBackground = true }.Start();
-        }
-
-        public static void Stop()
-        {
-            listener?.Close();
-            listener = null;
         }
 
         static void Serve(HttpListener l)
@@ -70,7 +57,6 @@ namespace StandIn.WebService
                 lock (keys) found = keys.TryGetValue(Uri.UnescapeDataString(path[1]), out key);
             var response = context.Response;
             response.StatusCode = found ? 200 : 404;
-            Console.Error.WriteLine("web service: " + context.Request.HttpMethod + " " + context.Request.Url.AbsolutePath + " -> " + response.StatusCode);
             var body = Encoding.UTF8.GetBytes(found ? key : "unknown client");
             response.ContentType = "text/plain; charset=utf-8";
             response.ContentLength64 = body.Length;

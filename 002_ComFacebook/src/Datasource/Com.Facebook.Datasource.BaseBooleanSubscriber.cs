@@ -29,21 +29,6 @@ namespace Com.Facebook.Datasource {
 		{
 		}
 
-		[Register (".ctor", "()V", "")]
-		public unsafe BaseBooleanSubscriber () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
-		{
-			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
-				return;
-
-			const string __id = "()V";
-			try {
-				var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), null);
-				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
-				_members.InstanceMethods.FinishCreateInstance (__id, this, null);
-			} finally {
-			}
-		}
-
 		static Delegate cb_onCancellation_Lcom_facebook_datasource_DataSource_;
 #pragma warning disable 0169
 		static Delegate GetOnCancellation_Lcom_facebook_datasource_DataSource_Handler ()

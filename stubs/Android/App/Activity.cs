@@ -26,9 +26,8 @@ namespace Android.App
         protected virtual void OnActivityResult(int requestCode, [GeneratedEnum] Result resultCode, Intent data) { }
         public virtual void OnRequestPermissionsResult(int requestCode, string[] permissions, [GeneratedEnum] Android.Content.PM.Permission[] grantResults) { }
 
-        public virtual void StartActivityForResult(Intent intent, int requestCode) => StandIn.Device.Start(this, intent, requestCode);
+        public virtual void StartActivityForResult(Intent intent, int requestCode) => StandIn.Device.Start(intent);
         public virtual void Finish() { IsFinishing = true; StandIn.Device.Finish(this); }
-        public void RunOnUiThread(Action action) => StandIn.Host.Post(action);
 
         // The host's side of the lifecycle (ActivityThread): it calls these in Android's order.
         internal void PerformCreate(Bundle b) => OnCreate(b);
@@ -39,6 +38,5 @@ namespace Android.App
         internal void PerformStop() => OnStop();
         internal void PerformDestroy() => OnDestroy();
         internal void PerformNewIntent(Intent i) => OnNewIntent(i);
-        internal void PerformActivityResult(int code, Result result, Intent data) => OnActivityResult(code, result, data);
     }
 }

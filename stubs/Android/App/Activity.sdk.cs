@@ -3,6 +3,7 @@ namespace Android.App
 {
     public partial class Activity
     {
+        /// <summary>True when the stand-in device would show a rationale for it (denied before, not "never ask again").</summary>
         public virtual bool ShouldShowRequestPermissionRationale(string permission) =>
             StandIn.Device.ShouldShowRationale.Contains(permission);
     }

@@ -12,12 +12,10 @@ namespace Android.App
     public partial class AlertDialog : Dialog
     {
         string message;
-        readonly List<(string text, int which, EventHandler<DialogClickEventArgs> handler)> buttons = new List<(string, int, EventHandler<DialogClickEventArgs>)>();
+        readonly List<(string text, EventHandler<DialogClickEventArgs> handler)> buttons = new List<(string, EventHandler<DialogClickEventArgs>)>();
 
         protected AlertDialog(Context context) : base(context) { }
         protected AlertDialog(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
-
-        public bool Cancelable { get; private set; } = true;
 
         public override void Show()
         {
@@ -38,7 +36,7 @@ namespace Android.App
             var b = buttons.FirstOrDefault(x => string.Equals(x.text, text, StringComparison.OrdinalIgnoreCase));
             if (b.text == null) return false;
             Dismiss();
-            b.handler?.Invoke(this, new DialogClickEventArgs(b.which));
+            b.handler?.Invoke(this, new DialogClickEventArgs());
             return true;
         }
 
@@ -50,10 +48,11 @@ namespace Android.App
             public Builder(Context context) { dialog = new AlertDialog(context); }
 
             public virtual Builder SetMessage(string message) { dialog.message = message; return this; }
-            public virtual Builder SetCancelable(bool cancelable) { dialog.Cancelable = cancelable; return this; }
+            // The stand-in has no back button or outside touch that could cancel a dialog.
+            public virtual Builder SetCancelable(bool cancelable) => this;
             public virtual Builder SetPositiveButton(string text, EventHandler<DialogClickEventArgs> handler)
             {
-                dialog.buttons.Add((text, -1, handler));
+                dialog.buttons.Add((text, handler));
                 return this;
             }
             public virtual AlertDialog Create() => dialog;

@@ -8,9 +8,8 @@ namespace Android.App
     public partial class Application : Android.Content.ContextWrapper
     {
         /// <summary>The process's application object (Application.Context in Xamarin.Android).</summary>
-        public static Android.Content.Context Context { get; internal set; }
+        public static Android.Content.Context Context { get; private set; }
 
-        public Application() { Context = this; }
         protected Application(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { Context = this; }
 
         public virtual void OnCreate() { }

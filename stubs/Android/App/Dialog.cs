@@ -8,13 +8,10 @@ namespace Android.App
     [Register("android/app/Dialog", DoNotGenerateAcw = true)]
     public partial class Dialog : Java.Lang.Object
     {
-        public Dialog(Context context) { Context = context; }
+        public Dialog(Context context) { }
         protected Dialog(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
 
-        public Context Context { get; private set; }
-        public bool IsShowing { get; private set; }
-
-        public virtual void Show() { IsShowing = true; }
-        public virtual void Dismiss() { IsShowing = false; }
+        public virtual void Show() { }
+        public virtual void Dismiss() { }
     }
 }

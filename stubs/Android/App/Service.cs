@@ -8,7 +8,6 @@ namespace Android.App
     [Register("android/app/Service", DoNotGenerateAcw = true)]
     public abstract partial class Service : ContextWrapper
     {
-        public Service() { }
         protected Service(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
 
         public abstract Android.OS.IBinder OnBind(Intent intent);

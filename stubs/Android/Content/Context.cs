@@ -8,13 +8,11 @@ namespace Android.Content
     public abstract partial class Context : Java.Lang.Object
     {
         public const string LocationService = "location";
-        public const string BluetoothService = "bluetooth";
         public const string FingerprintService = "fingerprint";
 
         protected Context() { }
         protected Context(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
 
-        public virtual Context ApplicationContext => Android.App.Application.Context;
         public virtual string PackageName => StandIn.Device.PackageName;
         public virtual Android.Content.PM.PackageManager PackageManager => Android.Content.PM.PackageManager.Instance;
 
@@ -23,12 +21,11 @@ namespace Android.Content
             switch (name)
             {
                 case LocationService: return Android.Locations.LocationManager.Instance;
-                case BluetoothService: return Android.Bluetooth.BluetoothManager.Instance;
                 case FingerprintService: return Android.Hardware.Fingerprint.FingerprintManager.Instance;
             }
             throw new System.NotSupportedException("stand-in");
         }
 
-        public virtual void StartActivity(Intent intent) => StandIn.Device.Start(this, intent, -1);
+        public virtual void StartActivity(Intent intent) => StandIn.Device.Start(intent);
     }
 }

@@ -6,9 +6,8 @@ namespace Android.Content
     public partial class Context
     {
         public virtual Permission CheckPermission(string permission, int pid, int uid) =>
-            StandIn.Device.Granted.Contains(permission) ? Permission.Granted : Permission.Denied;
+            PackageManager.CheckPermission(permission, PackageName);
 
-        public virtual Permission CheckSelfPermission(string permission) =>
-            StandIn.Device.Granted.Contains(permission) ? Permission.Granted : Permission.Denied;
+        public virtual Permission CheckSelfPermission(string permission) => CheckPermission(permission, 0, 0);
     }
 }

@@ -7,12 +7,7 @@ namespace Android.Content
     [Register("android/content/ContextWrapper", DoNotGenerateAcw = true)]
     public partial class ContextWrapper : Context
     {
-        Context baseContext;
-
-        public ContextWrapper(Context @base) { baseContext = @base; }
         protected ContextWrapper() { }
         protected ContextWrapper(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
-
-        public virtual Context BaseContext => baseContext;
     }
 }

@@ -5,7 +5,5 @@ namespace Android.Content
 {
     public partial class DialogClickEventArgs : EventArgs
     {
-        public DialogClickEventArgs(int which) { Which = which; }
-        public int Which { get; private set; }
     }
 }

@@ -9,7 +9,6 @@ namespace Android.Content
     {
         public const string ActionView = "android.intent.action.VIEW";
 
-        public Intent() { }
         public Intent(string action) { Action = action; }
         public Intent(string action, Android.Net.Uri uri) { Action = action; Data = uri; }
         public Intent(Context packageContext, Type type) { ComponentType = type; }
@@ -17,12 +16,12 @@ namespace Android.Content
 
         public virtual string Action { get; set; }
         public virtual Android.Net.Uri Data { get; set; }
-        public ActivityFlags Flags { get; set; }
         /// <summary>The app's own activity class this intent names (its component).</summary>
         public Type ComponentType { get; set; }
         public virtual Android.OS.Bundle Extras { get; set; }
 
-        public virtual Intent AddFlags(ActivityFlags flags) { Flags |= flags; return this; }
+        // The stand-in activity manager reads no launch flags.
+        public virtual Intent AddFlags(ActivityFlags flags) => this;
         public virtual Intent PutExtra(string name, string value)
         {
             if (Extras == null) Extras = new Android.OS.Bundle();

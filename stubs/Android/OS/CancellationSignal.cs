@@ -11,14 +11,7 @@ namespace Android.OS
 
         public CancellationSignal() { }
 
-        public bool IsCanceled { get; private set; }
-
-        public void Cancel()
-        {
-            if (IsCanceled) return;
-            IsCanceled = true;
-            canceled?.Invoke();
-        }
+        public void Cancel() => canceled?.Invoke();
 
         /// <summary>What the signal's holder (here the fingerprint service) runs on cancel.</summary>
         internal void OnCancel(Action action) => canceled += action;

@@ -5,32 +5,23 @@ using Java.Interop;
 
 namespace Android.Runtime {
 	public static partial class JNIEnv {
-		public static IntPtr GetMethodID (IntPtr kls, string name, string signature) => StandIn.JavaVM.MethodId (kls, name, signature);
+		public static IntPtr GetMethodID (IntPtr kls, string name, string signature) => StandIn.JavaVM.MethodId (name, signature);
 
 		public static unsafe void CallVoidMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => StandIn.JavaVM.CallById (jobject, jmethod, parms);
 		public static unsafe void CallVoidMethod (IntPtr jobject, IntPtr jmethod) => CallVoidMethod (jobject, jmethod, (JValue*) null);
-		public static unsafe void CallVoidMethod (IntPtr jobject, IntPtr jmethod, params JValue [] parms) { fixed (JValue* p = parms) CallVoidMethod (jobject, jmethod, p); }
 		public static unsafe bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => StandIn.JavaVM.Result<bool> (StandIn.JavaVM.CallById (jobject, jmethod, parms));
 		public static unsafe bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod) => CallBooleanMethod (jobject, jmethod, (JValue*) null);
-		public static unsafe bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod, params JValue [] parms) { fixed (JValue* p = parms) return CallBooleanMethod (jobject, jmethod, p); }
 		public static unsafe sbyte CallByteMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => StandIn.JavaVM.Result<sbyte> (StandIn.JavaVM.CallById (jobject, jmethod, parms));
-		public static unsafe sbyte CallByteMethod (IntPtr jobject, IntPtr jmethod) => CallByteMethod (jobject, jmethod, (JValue*) null);
-		public static unsafe sbyte CallByteMethod (IntPtr jobject, IntPtr jmethod, params JValue [] parms) { fixed (JValue* p = parms) return CallByteMethod (jobject, jmethod, p); }
 		public static unsafe int CallIntMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => StandIn.JavaVM.Result<int> (StandIn.JavaVM.CallById (jobject, jmethod, parms));
 		public static unsafe int CallIntMethod (IntPtr jobject, IntPtr jmethod) => CallIntMethod (jobject, jmethod, (JValue*) null);
-		public static unsafe int CallIntMethod (IntPtr jobject, IntPtr jmethod, params JValue [] parms) { fixed (JValue* p = parms) return CallIntMethod (jobject, jmethod, p); }
 		public static unsafe long CallLongMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => StandIn.JavaVM.Result<long> (StandIn.JavaVM.CallById (jobject, jmethod, parms));
 		public static unsafe long CallLongMethod (IntPtr jobject, IntPtr jmethod) => CallLongMethod (jobject, jmethod, (JValue*) null);
-		public static unsafe long CallLongMethod (IntPtr jobject, IntPtr jmethod, params JValue [] parms) { fixed (JValue* p = parms) return CallLongMethod (jobject, jmethod, p); }
 		public static unsafe float CallFloatMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => StandIn.JavaVM.Result<float> (StandIn.JavaVM.CallById (jobject, jmethod, parms));
 		public static unsafe float CallFloatMethod (IntPtr jobject, IntPtr jmethod) => CallFloatMethod (jobject, jmethod, (JValue*) null);
-		public static unsafe float CallFloatMethod (IntPtr jobject, IntPtr jmethod, params JValue [] parms) { fixed (JValue* p = parms) return CallFloatMethod (jobject, jmethod, p); }
 		public static unsafe double CallDoubleMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => StandIn.JavaVM.Result<double> (StandIn.JavaVM.CallById (jobject, jmethod, parms));
 		public static unsafe double CallDoubleMethod (IntPtr jobject, IntPtr jmethod) => CallDoubleMethod (jobject, jmethod, (JValue*) null);
-		public static unsafe double CallDoubleMethod (IntPtr jobject, IntPtr jmethod, params JValue [] parms) { fixed (JValue* p = parms) return CallDoubleMethod (jobject, jmethod, p); }
 		public static unsafe IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => StandIn.JavaVM.Result<IntPtr> (StandIn.JavaVM.CallById (jobject, jmethod, parms));
 		public static unsafe IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod) => CallObjectMethod (jobject, jmethod, (JValue*) null);
-		public static unsafe IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod, params JValue [] parms) { fixed (JValue* p = parms) return CallObjectMethod (jobject, jmethod, p); }
 
 		public static IntPtr GetObjectClass (IntPtr jobject) => StandIn.JavaVM.ObjectClassHandle (jobject);
 		public static bool IsInstanceOf (IntPtr obj, IntPtr clazz) => StandIn.JavaVM.IsInstanceOf (obj, clazz);
@@ -47,16 +38,13 @@ namespace Android.Runtime {
 		public static IntPtr ToLocalJniHandle (IJavaObject value) => value == null ? IntPtr.Zero : value.Handle;
 
 		public static IntPtr NewArray<T> (T [] array) => array == null ? IntPtr.Zero : StandIn.JavaVM.NewArray (array, typeof (T));
-		public static IntPtr NewArray (Array array, Type elementType) => array == null ? IntPtr.Zero : StandIn.JavaVM.NewArray (array, elementType);
 		public static T [] GetArray<T> (IntPtr array_ptr) => (T []) GetArray (array_ptr, JniHandleOwnership.DoNotTransfer, typeof (T));
-		public static Array GetArray (IntPtr array_ptr, JniHandleOwnership transfer, Type element_type = null) => array_ptr == IntPtr.Zero ? null : StandIn.JavaVM.GetArray (array_ptr, element_type);
+		public static Array GetArray (IntPtr array_ptr, JniHandleOwnership transfer, Type element_type) => array_ptr == IntPtr.Zero ? null : StandIn.JavaVM.GetArray (array_ptr, element_type);
 		public static void CopyArray<T> (IntPtr src, T [] dest) => StandIn.JavaVM.CopyArray (src, dest, typeof (T));
 		public static void CopyArray<T> (T [] src, IntPtr dest) => StandIn.JavaVM.CopyArray (src, dest, typeof (T));
 
 		public static IntPtr StartCreateInstance (string jniClassName, string signature, params JValue [] constructorParameters)
-			=> StandIn.JavaVM.StartCreate (jniClassName, null);
-		public static IntPtr StartCreateInstance (Type type, string signature, params JValue [] constructorParameters)
-			=> StandIn.JavaVM.StartCreate (GetJniName (type), type);
+			=> StandIn.JavaVM.StartCreate (jniClassName);
 		public static unsafe void FinishCreateInstance (IntPtr instance, string signature, params JValue [] constructorParameters)
 		{
 			fixed (JValue* p = constructorParameters)

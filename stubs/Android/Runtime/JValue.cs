@@ -15,12 +15,7 @@ namespace Android.Runtime {
 		[FieldOffset (0)] internal double d;
 		[FieldOffset (0)] internal IntPtr l;
 
-		public static JValue Zero = new JValue (IntPtr.Zero);
-
 		public JValue (bool value) { this = default; z = value; }
-		public JValue (sbyte value) { this = default; b = value; }
-		public JValue (char value) { this = default; c = value; }
-		public JValue (short value) { this = default; s = value; }
 		public JValue (int value) { this = default; i = value; }
 		public JValue (long value) { this = default; j = value; }
 		public JValue (float value) { this = default; f = value; }

@@ -18,12 +18,6 @@ namespace Android.Runtime {
 		public object SyncRoot => this;
 		public void CopyTo (Array array, int index) { foreach (var x in this) array.SetValue (x, index++); }
 		public IEnumerator GetEnumerator () { foreach (var x in Items.ToArray ()) yield return StandIn.JavaVM.ToManaged (x, ElementType); }
-
-		public static ICollection FromJniHandle (IntPtr handle, JniHandleOwnership transfer)
-			=> handle == IntPtr.Zero ? null : Java.Lang.Object.PeekPeer (handle) as ICollection ?? new JavaCollection (handle, transfer);
-
-		public static IntPtr ToLocalJniHandle (ICollection items)
-			=> items == null ? IntPtr.Zero : items is JavaCollection c ? c.Handle : JavaList.ToLocalJniHandle (new ArrayList (items));
 	}
 
 	[Register ("java/util/Collection", DoNotGenerateAcw=true)]
@@ -46,7 +40,7 @@ namespace Android.Runtime {
 		}
 		public new IEnumerator<T> GetEnumerator () { foreach (var x in Items.ToArray ()) yield return (T) StandIn.JavaVM.ToManaged (x, typeof (T)); }
 
-		public static new ICollection<T> FromJniHandle (IntPtr handle, JniHandleOwnership transfer)
+		public static ICollection<T> FromJniHandle (IntPtr handle, JniHandleOwnership transfer)
 			=> handle == IntPtr.Zero ? null : Java.Lang.Object.PeekPeer (handle) as ICollection<T> ?? new JavaCollection<T> (handle, transfer);
 
 		public static IntPtr ToLocalJniHandle (ICollection<T> items)

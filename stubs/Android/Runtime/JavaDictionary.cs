@@ -20,9 +20,9 @@ namespace Android.Runtime {
 		internal Dictionary<JavaObject, JavaObject> Map => (Dictionary<JavaObject, JavaObject>) JavaVM.FromHandle (Handle).Value;
 		internal virtual Type KeyType => typeof (Java.Lang.Object);
 		internal virtual Type ValueType => typeof (Java.Lang.Object);
-		internal object K (JavaObject key) => JavaVM.ToManaged (BuiltIns.Unkey (key), KeyType);
+		internal object K (JavaObject key) => JavaVM.ToManaged (key, KeyType);
 		internal object V (JavaObject value) => JavaVM.ToManaged (value, ValueType);
-		static JavaObject J (object value) => BuiltIns.Key (JavaVM.ToJava (value));
+		static JavaObject J (object value) => (JavaObject) JavaVM.ToJava (value);
 
 		public int Count => Map.Count;
 		public bool IsFixedSize => false;
@@ -45,7 +45,7 @@ namespace Android.Runtime {
 		public bool Contains (object key) => Map.ContainsKey (J (key));
 		public void Remove (object key) => Map.Remove (J (key));
 		public void CopyTo (Array array, int index) { foreach (DictionaryEntry e in this) array.SetValue (e, index++); }
-		public IDictionaryEnumerator GetEnumerator () => Map.ToDictionary (e => (object) K (e.Key) ?? "", e => V (e.Value)).GetEnumerator ();
+		public IDictionaryEnumerator GetEnumerator () => Map.ToDictionary (e => K (e.Key), e => V (e.Value)).GetEnumerator ();
 		IEnumerator IEnumerable.GetEnumerator () => GetEnumerator ();
 
 		public static IDictionary FromJniHandle (IntPtr handle, JniHandleOwnership transfer)

@@ -51,7 +51,6 @@ namespace Android.Runtime {
 	[Register ("java/util/ArrayList", DoNotGenerateAcw=true)]
 	public partial class JavaList<T> : JavaList, IList<T> {
 		public JavaList (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-		public JavaList () { }
 		public JavaList (IEnumerable<T> items) : base (items) { }
 
 		internal override Type ElementType => typeof (T);

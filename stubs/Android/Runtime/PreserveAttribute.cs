@@ -3,8 +3,5 @@ using System;
 
 namespace Android.Runtime {
 	[AttributeUsage (AttributeTargets.All)]
-	public sealed partial class PreserveAttribute : Attribute {
-		public bool AllMembers;
-		public bool Conditional;
-	}
+	public sealed partial class PreserveAttribute : Attribute { }
 }

@@ -9,8 +9,6 @@ namespace Android.Views
     public partial class View : Java.Lang.Object
     {
         public View(Context context) { Context = context; }
-        public View(Context context, Android.Util.IAttributeSet attrs) : this(context) { }
-        public View(Context context, Android.Util.IAttributeSet attrs, int defStyleAttr) : this(context) { }
         protected View(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
 
         public Context Context { get; private set; }

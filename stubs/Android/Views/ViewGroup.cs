@@ -9,8 +9,6 @@ namespace Android.Views
     public abstract partial class ViewGroup : View
     {
         protected ViewGroup(Context context) : base(context) { }
-        protected ViewGroup(Context context, Android.Util.IAttributeSet attrs) : base(context, attrs) { }
-        protected ViewGroup(Context context, Android.Util.IAttributeSet attrs, int defStyleAttr) : base(context, attrs, defStyleAttr) { }
         protected ViewGroup(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
     }
 }

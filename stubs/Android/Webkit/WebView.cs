@@ -15,14 +15,11 @@ namespace Android.Webkit
         public WebView(Context context) : base(context) { }
         protected WebView(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
 
-        public string Url { get; private set; }
-
         public virtual void AddJavascriptInterface(Java.Lang.Object @object, string name) => Interfaces[name] = @object;
         public virtual void RemoveJavascriptInterface(string name) => Interfaces.Remove(name);
 
         public virtual void LoadUrl(string url)
         {
-            Url = url;
             StandIn.Page.Loaded(this);
             StandIn.Host.Print("LOAD", url);
         }

@@ -8,9 +8,6 @@ namespace Android.Widget
     [Register("android/widget/FrameLayout", DoNotGenerateAcw = true)]
     public partial class FrameLayout : Android.Views.ViewGroup
     {
-        public FrameLayout(Context context) : base(context) { }
-        public FrameLayout(Context context, Android.Util.IAttributeSet attrs) : base(context, attrs) { }
-        public FrameLayout(Context context, Android.Util.IAttributeSet attrs, int defStyleAttr) : base(context, attrs, defStyleAttr) { }
         protected FrameLayout(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
     }
 }

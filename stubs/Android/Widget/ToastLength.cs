@@ -1,9 +1,8 @@
-// Stand-in for Android's Toast.LENGTH_* constants (host framework).
+// Stand-in for Android's Toast.LENGTH_* constants (host framework): only the values the parts use.
 namespace Android.Widget
 {
     public enum ToastLength
     {
-        Short = 0,
         Long = 1,
     }
 }

@@ -13,15 +13,5 @@ namespace Java.IO {
 		protected override Type ThresholdType => _members.ManagedPeerType;
 
 		protected FileDescriptor (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-
-		[Register (".ctor", "()V", "")]
-		public unsafe FileDescriptor () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
-		{
-			if (Handle != IntPtr.Zero)
-				return;
-			var r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
-			SetHandle (r.Handle, JniHandleOwnership.TransferLocalRef);
-			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
-		}
 	}
 }

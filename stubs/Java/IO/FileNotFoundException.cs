@@ -13,8 +13,5 @@ namespace Java.IO {
 		protected override Type ThresholdType => _members.ManagedPeerType;
 
 		protected FileNotFoundException (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-		public FileNotFoundException () { }
-		public FileNotFoundException (string message) : base (message) { }
-		public FileNotFoundException (string message, Java.Lang.Throwable cause) : base (message, cause) { }
 	}
 }

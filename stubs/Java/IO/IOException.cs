@@ -15,6 +15,5 @@ namespace Java.IO {
 		protected IOException (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 		public IOException () { }
 		public IOException (string message) : base (message) { }
-		public IOException (string message, Java.Lang.Throwable cause) : base (message, cause) { }
 	}
 }

@@ -14,16 +14,6 @@ namespace Java.IO {
 
 		protected InputStream (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
-		[Register (".ctor", "()V", "")]
-		public unsafe InputStream () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
-		{
-			if (Handle != IntPtr.Zero)
-				return;
-			var r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
-			SetHandle (r.Handle, JniHandleOwnership.TransferLocalRef);
-			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
-		}
-
 		public abstract int Read ();
 		public virtual unsafe void Close () => _members.InstanceMethods.InvokeVirtualVoidMethod ("close.()V", this, null);
 	}

@@ -5,16 +5,13 @@ namespace Java.Interop {
 	public partial struct JniObjectReference {
 		public IntPtr Handle { get; private set; }
 		public JniObjectReferenceType Type { get; private set; }
-		public bool IsValid => Handle != IntPtr.Zero;
 
 		public JniObjectReference (IntPtr handle, JniObjectReferenceType type = JniObjectReferenceType.Invalid)
 		{
 			Handle = handle;
 			Type = handle == IntPtr.Zero ? JniObjectReferenceType.Invalid : type;
 		}
-
-		public override string ToString () => "0x" + Handle.ToString ("x") + "/" + Type;
 	}
 
-	public enum JniObjectReferenceType { Invalid = 0, Local = 1, Global = 2, WeakGlobal = 3 }
+	public enum JniObjectReferenceType { Invalid = 0, Local = 1, Global = 2 }
 }

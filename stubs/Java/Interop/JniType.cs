@@ -3,8 +3,7 @@ using System;
 
 namespace Java.Interop {
 	public sealed partial class JniType {
-		internal JniType (string name, JniObjectReference peerReference) { Name = name; PeerReference = peerReference; }
-		public string Name { get; }
+		internal JniType (JniObjectReference peerReference) { PeerReference = peerReference; }
 		public JniObjectReference PeerReference { get; }
 	}
 }

@@ -11,7 +11,5 @@ namespace Java.Lang {
 		public override JniPeerMembers JniPeerMembers => _members;
 
 		public Class (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-
-		public string Name => ((StandIn.JavaClass) StandIn.JavaVM.FromHandle (Handle).Value).Name.Replace ('/', '.');
 	}
 }

@@ -13,8 +13,6 @@ namespace Java.Lang {
 		protected override Type ThresholdType => _members.ManagedPeerType;
 
 		protected Error (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-		public Error () { }
 		public Error (string message) : base (message) { }
-		public Error (string message, Java.Lang.Throwable cause) : base (message, cause) { }
 	}
 }

@@ -15,6 +15,5 @@ namespace Java.Lang {
 		protected Exception (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 		public Exception () { }
 		public Exception (string message) : base (message) { }
-		public Exception (string message, Java.Lang.Throwable cause) : base (message, cause) { }
 	}
 }

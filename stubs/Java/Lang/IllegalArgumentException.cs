@@ -13,8 +13,6 @@ namespace Java.Lang {
 		protected override Type ThresholdType => _members.ManagedPeerType;
 
 		protected IllegalArgumentException (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-		public IllegalArgumentException () { }
 		public IllegalArgumentException (string message) : base (message) { }
-		public IllegalArgumentException (string message, Java.Lang.Throwable cause) : base (message, cause) { }
 	}
 }

@@ -13,8 +13,6 @@ namespace Java.Lang {
 		protected override Type ThresholdType => _members.ManagedPeerType;
 
 		protected IllegalStateException (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-		public IllegalStateException () { }
 		public IllegalStateException (string message) : base (message) { }
-		public IllegalStateException (string message, Java.Lang.Throwable cause) : base (message, cause) { }
 	}
 }

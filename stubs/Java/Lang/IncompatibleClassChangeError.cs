@@ -13,8 +13,6 @@ namespace Java.Lang {
 		protected override Type ThresholdType => _members.ManagedPeerType;
 
 		protected IncompatibleClassChangeError (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-		public IncompatibleClassChangeError () { }
 		public IncompatibleClassChangeError (string message) : base (message) { }
-		public IncompatibleClassChangeError (string message, Java.Lang.Throwable cause) : base (message, cause) { }
 	}
 }

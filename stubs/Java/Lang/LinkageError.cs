@@ -13,8 +13,6 @@ namespace Java.Lang {
 		protected override Type ThresholdType => _members.ManagedPeerType;
 
 		protected LinkageError (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-		public LinkageError () { }
 		public LinkageError (string message) : base (message) { }
-		public LinkageError (string message, Java.Lang.Throwable cause) : base (message, cause) { }
 	}
 }

@@ -13,8 +13,6 @@ namespace Java.Lang {
 		protected override Type ThresholdType => _members.ManagedPeerType;
 
 		protected NoClassDefFoundError (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-		public NoClassDefFoundError () { }
 		public NoClassDefFoundError (string message) : base (message) { }
-		public NoClassDefFoundError (string message, Java.Lang.Throwable cause) : base (message, cause) { }
 	}
 }

@@ -13,8 +13,6 @@ namespace Java.Lang {
 		protected override Type ThresholdType => _members.ManagedPeerType;
 
 		protected NoSuchFieldError (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-		public NoSuchFieldError () { }
 		public NoSuchFieldError (string message) : base (message) { }
-		public NoSuchFieldError (string message, Java.Lang.Throwable cause) : base (message, cause) { }
 	}
 }

@@ -13,8 +13,6 @@ namespace Java.Lang {
 		protected override Type ThresholdType => _members.ManagedPeerType;
 
 		protected NoSuchMethodError (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-		public NoSuchMethodError () { }
 		public NoSuchMethodError (string message) : base (message) { }
-		public NoSuchMethodError (string message, Java.Lang.Throwable cause) : base (message, cause) { }
 	}
 }

@@ -14,7 +14,5 @@ namespace Java.Lang {
 
 		protected NullPointerException (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 		public NullPointerException () { }
-		public NullPointerException (string message) : base (message) { }
-		public NullPointerException (string message, Java.Lang.Throwable cause) : base (message, cause) { }
 	}
 }

@@ -37,7 +37,7 @@ namespace Java.Lang {
 		protected void SetHandle (IntPtr value, JniHandleOwnership transfer)
 		{
 			handle = value;
-			if (value != IntPtr.Zero && (transfer & JniHandleOwnership.DoNotRegister) == 0)
+			if (value != IntPtr.Zero)
 				RegisterPeer (value, this);
 		}
 
@@ -66,9 +66,6 @@ namespace Java.Lang {
 
 		public static T GetObject<T> (IntPtr jnienv, IntPtr handle, JniHandleOwnership transfer) where T : class, IJavaObject
 			=> (T) StandIn.JavaVM.GetPeer (handle, typeof (T));
-
-		internal static IJavaPeerable GetObject (IntPtr handle, JniHandleOwnership transfer, Type type)
-			=> StandIn.JavaVM.GetPeer (handle, type ?? typeof (Object));
 
 		public void Dispose ()
 		{

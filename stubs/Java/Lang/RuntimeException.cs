@@ -15,6 +15,5 @@ namespace Java.Lang {
 		protected RuntimeException (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 		public RuntimeException () { }
 		public RuntimeException (string message) : base (message) { }
-		public RuntimeException (string message, Java.Lang.Throwable cause) : base (message, cause) { }
 	}
 }

@@ -6,7 +6,7 @@ using Java.Interop;
 
 namespace Java.Lang {
 	[Register ("java/lang/String", DoNotGenerateAcw=true)]
-	public sealed partial class String : Object, ICharSequence {
+	public sealed partial class String : Object {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("java/lang/String", typeof (String));
 
 		public override JniPeerMembers JniPeerMembers => _members;

@@ -16,13 +16,10 @@ namespace Java.Lang {
 			SetHandle (handle, transfer);
 		}
 
-		public Throwable () : this ((string) null, null) { }
-		public Throwable (string message) : this (message, null) { }
-		public Throwable (Throwable cause) : this (cause?.ToString (), cause) { }
-		public Throwable (string message, Throwable cause) : base (message, cause)
+		public Throwable () : this ((string) null) { }
+		public Throwable (string message) : base (message)
 		{
-			if (Handle == IntPtr.Zero)
-				SetHandle (StandIn.JavaVM.NewThrowable (JniPeerMembers.JniPeerTypeName, message).Handle, JniHandleOwnership.TransferLocalRef);
+			SetHandle (StandIn.JavaVM.NewThrowable (JniPeerMembers.JniPeerTypeName, message).Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
 		static string MessageOf (IntPtr handle) => handle == IntPtr.Zero ? null : StandIn.JavaVM.FromHandle (handle)?.Value as string;
@@ -36,18 +33,9 @@ namespace Java.Lang {
 		protected void SetHandle (IntPtr value, JniHandleOwnership transfer)
 		{
 			handle = value;
-			if (value != IntPtr.Zero && (transfer & JniHandleOwnership.DoNotRegister) == 0)
+			if (value != IntPtr.Zero)
 				Object.RegisterPeer (value, this);
 		}
-
-		public static Throwable FromException (System.Exception e)
-			=> e == null ? null : e as Throwable ?? new StandIn.JavaVM.ManagedThrowable (e);
-
-		public static System.Exception ToException (Throwable e)
-			=> e is StandIn.JavaVM.ManagedThrowable w ? w.Inner : e;
-
-		public static T GetObject<T> (IntPtr handle, JniHandleOwnership transfer) where T : class, IJavaObject
-			=> Object.GetObject<T> (handle, transfer);
 
 		public void Dispose ()
 		{

@@ -15,6 +15,5 @@ namespace Java.Net {
 		protected MalformedURLException (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 		public MalformedURLException () { }
 		public MalformedURLException (string message) : base (message) { }
-		public MalformedURLException (string message, Java.Lang.Throwable cause) : base (message, cause) { }
 	}
 }

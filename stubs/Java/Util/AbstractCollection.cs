@@ -14,16 +14,6 @@ namespace Java.Util {
 
 		protected AbstractCollection (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
-		[Register (".ctor", "()V", "")]
-		public unsafe AbstractCollection () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
-		{
-			if (Handle != IntPtr.Zero)
-				return;
-			var r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
-			SetHandle (r.Handle, JniHandleOwnership.TransferLocalRef);
-			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
-		}
-
 		public abstract IIterator Iterator ();
 		public abstract int Size ();
 		public virtual unsafe bool IsEmpty => _members.InstanceMethods.InvokeVirtualBooleanMethod ("isEmpty.()Z", this, null);

@@ -14,16 +14,6 @@ namespace Java.Util {
 
 		protected AbstractQueue (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
-		[Register (".ctor", "()V", "")]
-		public unsafe AbstractQueue () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
-		{
-			if (Handle != IntPtr.Zero)
-				return;
-			var r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
-			SetHandle (r.Handle, JniHandleOwnership.TransferLocalRef);
-			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
-		}
-
 		public abstract bool Offer (Java.Lang.Object e);
 		public abstract Java.Lang.Object Peek ();
 		public abstract Java.Lang.Object Poll ();

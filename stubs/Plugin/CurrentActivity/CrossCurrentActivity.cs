@@ -1,5 +1,5 @@
-// Stand-in for Plugin.CurrentActivity's CrossCurrentActivity (Android build): the top activity is
-// the stand-in device's.
+// Stand-in for Plugin.CurrentActivity's CrossCurrentActivity (Android build): the stand-in device
+// tracks the top activity itself, so Init has nothing to register.
 namespace Plugin.CurrentActivity
 {
     public static partial class CrossCurrentActivity
@@ -8,9 +8,7 @@ namespace Plugin.CurrentActivity
 
         partial class CurrentActivityImplementation : ICurrentActivity
         {
-            Android.App.Application app;
-            public Android.App.Activity Activity => app == null ? null : StandIn.Device.CurrentActivity;
-            public void Init(Android.App.Application application) => app = application;
+            public void Init(Android.App.Application application) { }
         }
     }
 }

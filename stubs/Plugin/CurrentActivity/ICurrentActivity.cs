@@ -3,7 +3,6 @@ namespace Plugin.CurrentActivity
 {
     public partial interface ICurrentActivity
     {
-        Android.App.Activity Activity { get; }
         void Init(Android.App.Application application);
     }
 }

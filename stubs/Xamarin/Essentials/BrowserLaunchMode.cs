@@ -1,9 +1,8 @@
-// Stand-in for Xamarin.Essentials' BrowserLaunchMode.
+// Stand-in for Xamarin.Essentials' BrowserLaunchMode: only the values the parts use.
 namespace Xamarin.Essentials
 {
     public enum BrowserLaunchMode
     {
         SystemPreferred = 0,
-        External = 1,
     }
 }

@@ -1,10 +1,8 @@
-// Stand-in for Xamarin.Essentials' DeviceType.
+// Stand-in for Xamarin.Essentials' DeviceType: only the values the parts use.
 namespace Xamarin.Essentials
 {
     public enum DeviceType
     {
-        Unknown = 0,
         Physical = 1,
-        Virtual = 2,
     }
 }

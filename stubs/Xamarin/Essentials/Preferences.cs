@@ -12,12 +12,7 @@ namespace Xamarin.Essentials
         }
         public static void Set(string key, string value)
         {
-            lock (StandIn.Device.Preferences)
-            {
-                // As on Android, storing null removes the key.
-                if (value == null) StandIn.Device.Preferences.Remove(key);
-                else StandIn.Device.Preferences[key] = value;
-            }
+            lock (StandIn.Device.Preferences) StandIn.Device.Preferences[key] = value;
         }
     }
 }

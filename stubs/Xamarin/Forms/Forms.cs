@@ -11,11 +11,9 @@ namespace Xamarin.Forms
     public static partial class Forms
     {
         public static bool IsInitialized { get; private set; }
-        public static global::Android.Content.Context Context { get; private set; }
 
         public static void Init(global::Android.Content.Context activity, global::Android.OS.Bundle bundle)
         {
-            Context = activity;
             if (IsInitialized) return;
             Device.PlatformServices = new AndroidPlatformServices();
             Device.Info = new AndroidDeviceInfo();

@@ -7,9 +7,6 @@ namespace Android.Content.PM
     public enum ConfigChanges
     {
         Orientation = 128,
-        ScreenLayout = 256,
-        UiMode = 512,
         ScreenSize = 1024,
-        SmallestScreenSize = 2048,
     }
 }

@@ -21,12 +21,7 @@ namespace Android.Hardware.Fingerprint
         /// <summary>Starts listening for a finger; the callback runs on the main loop (null handler).</summary>
         public void Authenticate(CryptoObject crypto, CancellationSignal cancel, FingerprintAuthenticationFlags flags, AuthenticationCallback callback, Handler handler)
         {
-            if (callback == null) throw new Java.Lang.IllegalArgumentException("Must supply an authentication callback");
-            if (cancel != null)
-            {
-                if (cancel.IsCanceled) return;
-                cancel.OnCancel(() => { lock (this) if (pending == callback) pending = null; });
-            }
+            cancel.OnCancel(() => { lock (this) if (pending == callback) pending = null; });
             lock (this) pending = callback;
         }
 

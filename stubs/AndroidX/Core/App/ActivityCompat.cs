@@ -8,9 +8,8 @@ namespace AndroidX.Core.App
     [Register("androidx/core/app/ActivityCompat", DoNotGenerateAcw = true)]
     public partial class ActivityCompat : AndroidX.Core.Content.ContextCompat
     {
-        /// <summary>True when the stand-in device would show a rationale for it (denied before, not "never ask again").</summary>
         public static bool ShouldShowRequestPermissionRationale(global::Android.App.Activity activity, string permission) =>
-            StandIn.Device.ShouldShowRationale.Contains(permission);
+            activity.ShouldShowRequestPermissionRationale(permission);
 
         /// <summary>The system permission prompt: prints "PERMISSIONS <code> <permission,...>".</summary>
         public static void RequestPermissions(global::Android.App.Activity activity, string[] permissions, int requestCode) =>

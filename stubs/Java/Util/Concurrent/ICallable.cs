@@ -5,6 +5,5 @@ using Java.Interop;
 namespace Java.Util.Concurrent {
 	[Register ("java/util/concurrent/Callable", "", "Java.Util.Concurrent.ICallableInvoker")]
 	public partial interface ICallable : IJavaObject, IJavaPeerable {
-		Java.Lang.Object Call ();
 	}
 }

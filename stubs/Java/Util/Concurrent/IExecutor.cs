@@ -5,6 +5,5 @@ using Java.Interop;
 namespace Java.Util.Concurrent {
 	[Register ("java/util/concurrent/Executor", "", "Java.Util.Concurrent.IExecutorInvoker")]
 	public partial interface IExecutor : IJavaObject, IJavaPeerable {
-		void Execute (Java.Lang.IRunnable command);
 	}
 }

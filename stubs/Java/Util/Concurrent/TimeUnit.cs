@@ -13,9 +13,5 @@ namespace Java.Util.Concurrent {
 		protected override Type ThresholdType => _members.ManagedPeerType;
 
 		internal TimeUnit (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-
-		static TimeUnit Get (string id) => GetObject<TimeUnit> (_members.StaticFields.GetObjectValue (id).Handle, JniHandleOwnership.TransferLocalRef);
-		public static TimeUnit Milliseconds => Get ("MILLISECONDS.Ljava/util/concurrent/TimeUnit;");
-		public static TimeUnit Seconds => Get ("SECONDS.Ljava/util/concurrent/TimeUnit;");
 	}
 }

@@ -13,15 +13,5 @@ namespace Java.Util.Concurrent.Atomic {
 		protected override Type ThresholdType => _members.ManagedPeerType;
 
 		protected AtomicReference (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-
-		[Register (".ctor", "()V", "")]
-		public unsafe AtomicReference () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
-		{
-			if (Handle != IntPtr.Zero)
-				return;
-			var r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
-			SetHandle (r.Handle, JniHandleOwnership.TransferLocalRef);
-			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
-		}
 	}
 }

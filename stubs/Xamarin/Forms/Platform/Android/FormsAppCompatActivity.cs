@@ -1,7 +1,6 @@
 // Stand-in for Xamarin.Forms' Android FormsAppCompatActivity: LoadApplication makes the renderers
 // of the app's page (found through [assembly: ExportRenderer] and the real Forms registrar), and the
 // activity lifecycle drives the app's OnStart/OnSleep/OnResume as the real one does.
-using System;
 using Xamarin.Forms.Internals;
 
 namespace Xamarin.Forms.Platform.Android
@@ -11,7 +10,6 @@ namespace Xamarin.Forms.Platform.Android
         enum State { Uninitialized, OnCreate, OnStart, OnResume, OnPause, OnStop, OnRestart, OnDestroy }
         State previousState, currentState;
         Application application;
-        bool activityCreated;
 
         public FormsAppCompatActivity() { }
 
@@ -21,15 +19,12 @@ namespace Xamarin.Forms.Platform.Android
         protected override void OnCreate(global::Android.OS.Bundle savedInstanceState)
         {
             base.OnCreate(savedInstanceState);
-            activityCreated = true;
             SetState(State.OnCreate);
         }
 
         protected void LoadApplication(Application application)
         {
-            if (!activityCreated)
-                throw new InvalidOperationException("Activity OnCreate was not called prior to loading the application. Did you forget a base.OnCreate call?");
-            this.application = application ?? throw new ArgumentNullException(nameof(application));
+            this.application = application;
             Application.SetCurrentApplication(application);
             Render(application.MainPage);
         }
@@ -38,7 +33,6 @@ namespace Xamarin.Forms.Platform.Android
         // renderer tree does.
         void Render(Element element)
         {
-            if (element == null) return;
             var renderer = Registrar.Registered.GetHandlerForObject<IVisualElementRenderer>(element, this);
             renderer?.SetElement((VisualElement)element);
             foreach (var child in ((IElementController)element).LogicalChildren)

@@ -3,8 +3,6 @@ namespace Xamarin.Forms.Platform.Android
 {
     public partial interface IVisualElementRenderer : IRegisterable
     {
-        VisualElement Element { get; }
-        global::Android.Views.View View { get; }
         void SetElement(VisualElement element);
     }
 }

@@ -1,5 +1,4 @@
 // Stand-in for Xamarin.Forms' Android VisualElementRenderer<TElement>: only the members the parts use.
-using System;
 
 namespace Xamarin.Forms.Platform.Android
 {
@@ -9,10 +8,6 @@ namespace Xamarin.Forms.Platform.Android
         protected VisualElementRenderer(global::Android.Content.Context context) : base(context) { }
 
         public TElement Element { get; private set; }
-        VisualElement IVisualElementRenderer.Element => Element;
-        public global::Android.Views.View View => this;
-
-        public event EventHandler<ElementChangedEventArgs<TElement>> ElementChanged;
 
         public void SetElement(TElement element)
         {
@@ -23,6 +18,6 @@ namespace Xamarin.Forms.Platform.Android
 
         void IVisualElementRenderer.SetElement(VisualElement element) => SetElement((TElement)element);
 
-        protected virtual void OnElementChanged(ElementChangedEventArgs<TElement> e) => ElementChanged?.Invoke(this, e);
+        protected virtual void OnElementChanged(ElementChangedEventArgs<TElement> e) { }
     }
 }

@@ -2,25 +2,18 @@
 // element's EvaluateJavaScriptAsync on it, as the real renderer does.
 using System.Threading.Tasks;
 
-[assembly: Xamarin.Forms.ExportRenderer(typeof(Xamarin.Forms.WebView), typeof(Xamarin.Forms.Platform.Android.WebViewRenderer))]
-
 namespace Xamarin.Forms.Platform.Android
 {
     public partial class WebViewRenderer : ViewRenderer<WebView, global::Android.Webkit.WebView>
     {
         public WebViewRenderer(global::Android.Content.Context context) : base(context) { }
 
-        protected virtual global::Android.Webkit.WebView CreateNativeControl() => new global::Android.Webkit.WebView(Context);
-
         protected override void OnElementChanged(ElementChangedEventArgs<WebView> e)
         {
+            // A renderer here gets its element once (the page is rendered once).
             base.OnElementChanged(e);
-            if (Control == null)
-                SetNativeControl(CreateNativeControl());
-            if (e.OldElement != null)
-                e.OldElement.EvaluateJavaScriptRequested -= OnEvaluateJavaScriptRequested;
-            if (e.NewElement != null)
-                e.NewElement.EvaluateJavaScriptRequested += OnEvaluateJavaScriptRequested;
+            SetNativeControl(new global::Android.Webkit.WebView(Context));
+            e.NewElement.EvaluateJavaScriptRequested += OnEvaluateJavaScriptRequested;
         }
 
         async Task<string> OnEvaluateJavaScriptRequested(string script)
