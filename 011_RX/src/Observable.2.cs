@@ -65,7 +65,7 @@ namespace RX {
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// A null exception is passed as a Java null reference through IntPtr.Zero. The
-				// cast to Java.Lang.Object only exposes the Handle. No new JNI reference is
+				// cast to Java.Lang.Throwable only exposes the Handle. No new JNI reference is
 				// created, so there is nothing to delete afterwards.
 				__args [0] = new JniArgumentValue ((exception == null) ? IntPtr.Zero : ((global::Java.Lang.Throwable) exception).Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod ("error.(Ljava/lang/Throwable;)Lrx/Observable;", __args);
