@@ -66,13 +66,14 @@ namespace Com.Facebook.Imagepipeline.Filter {
 			const string __id = "boxBlurBitmapInPlace.(Landroid/graphics/Bitmap;II)V";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [3];
-				// Unlike the round filter, nothing keeps the bitmap alive after its handle is
-				// read, so callers must hold a reference across the call.
+				// The bitmap is kept alive until the call returns, so its handle stays valid
+				// while Java reads it.
 				__args [0] = new JniArgumentValue (bitmap == null ? IntPtr.Zero : ((global::Java.Lang.Object) bitmap).Handle);
 				__args [1] = new JniArgumentValue (iterations);
 				__args [2] = new JniArgumentValue (radius);
 				_members.StaticMethods.InvokeVoidMethod (__id, __args);
 			} finally {
+				global::System.GC.KeepAlive (bitmap);
 			}
 		}
 
