@@ -74,6 +74,9 @@ namespace Com.Facebook.Imagepipeline.Filter {
 				__args [3] = new JniArgumentValue (radius);
 				_members.StaticMethods.InvokeVoidMethod (__id, __args);
 			} finally {
+				global::System.GC.KeepAlive (dest);
+				global::System.GC.KeepAlive (src);
+				global::System.GC.KeepAlive (context);
 			}
 		}
 
