@@ -34,6 +34,13 @@ namespace FenleLin.Tests
         }
 
         [Fact]
+        public void MessageWithoutTitleShowsItsBodyAndTheAppGoesOn()
+        {
+            Assert.Equal(new[] { "NOTIFICATION  | There", "JS SA.NativeApp.OnSleep()" },
+                AppRun.After("#push {\"body\":\"There\"}\n#sleep\n"));
+        }
+
+        [Fact]
         public void LaunchFromATappedNotificationHandsItToThePlugin()
         {
             var run = AppRun.Run("", "notification={\"title\":\"Hi\",\"room\":\"r1\"}", "grant=fine", "bluetooth=on");

@@ -48,7 +48,7 @@ namespace FenleLin
                         {
                             Device.BeginInvokeOnMainThread(() =>
                             {
-                                CrossLocalNotifications.Current.Show(p.Data["title"].ToString(), p.Data["body"].ToString());
+                                CrossLocalNotifications.Current.Show(p.Data.ContainsKey("title") ? p.Data["title"].ToString() : "", p.Data["body"].ToString());
                             });
                         }
                     }
