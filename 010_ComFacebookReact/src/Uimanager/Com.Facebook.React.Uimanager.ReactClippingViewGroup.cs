@@ -10,8 +10,10 @@ namespace Com.Facebook.React.Uimanager
 	public interface IReactClippingViewGroup : global::Android.Runtime.IJavaObject, global::Java.Interop.IJavaPeerable {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.facebook.react.uimanager']/interface[@name='ReactClippingViewGroup']/method[@name='getRemoveClippedSubviews' and count(parameter)=0]"
-		[global::Android.Runtime.Register ("getRemoveClippedSubviews", "()Z", "GetGetRemoveClippedSubviewsHandler:Com.Facebook.React.Uimanager.IReactClippingViewGroupInvoker, react-native-0.61.5-galleno.2")]
-		bool RemoveClippedSubviews { get; set; }
+		bool RemoveClippedSubviews {
+			[global::Android.Runtime.Register ("getRemoveClippedSubviews", "()Z", "GetGetRemoveClippedSubviewsHandler:Com.Facebook.React.Uimanager.IReactClippingViewGroupInvoker, react-native-0.61.5-galleno.2")] get;
+			[global::Android.Runtime.Register ("setRemoveClippedSubviews", "(Z)V", "GetSetRemoveClippedSubviews_ZHandler:Com.Facebook.React.Uimanager.IReactClippingViewGroupInvoker, react-native-0.61.5-galleno.2")] set;
+		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.facebook.react.uimanager']/interface[@name='ReactClippingViewGroup']/method[@name='getClippingRect' and count(parameter)=1 and parameter[1][@type='android.graphics.Rect']]"
 		[global::Android.Runtime.Register ("getClippingRect", "(Landroid/graphics/Rect;)V", "GetGetClippingRect_Landroid_graphics_Rect_Handler:Com.Facebook.React.Uimanager.IReactClippingViewGroupInvoker, react-native-0.61.5-galleno.2")]
