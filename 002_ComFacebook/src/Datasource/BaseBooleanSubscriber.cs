@@ -192,6 +192,7 @@ namespace Com.Facebook.Datasource {
 				// looping back into itself.
 				_members.InstanceMethods.InvokeVirtualVoidMethod ("onCancellation.(Lcom/facebook/datasource/DataSource;)V", this, __args);
 			} finally {
+				global::System.GC.KeepAlive (dataSource);
 			}
 		}
 
@@ -206,6 +207,7 @@ namespace Com.Facebook.Datasource {
 				// overrides land in Java.
 				_members.InstanceMethods.InvokeVirtualVoidMethod ("onFailure.(Lcom/facebook/datasource/DataSource;)V", this, __args);
 			} finally {
+				global::System.GC.KeepAlive (dataSource);
 			}
 		}
 
@@ -249,6 +251,7 @@ namespace Com.Facebook.Datasource {
 				// overrides land in Java.
 				_members.InstanceMethods.InvokeVirtualVoidMethod ("onNewResult.(Lcom/facebook/datasource/DataSource;)V", this, __args);
 			} finally {
+				global::System.GC.KeepAlive (dataSource);
 			}
 		}
 
@@ -292,6 +295,7 @@ namespace Com.Facebook.Datasource {
 				// overrides land in Java.
 				_members.InstanceMethods.InvokeVirtualVoidMethod ("onProgressUpdate.(Lcom/facebook/datasource/DataSource;)V", this, __args);
 			} finally {
+				global::System.GC.KeepAlive (dataSource);
 			}
 		}
 

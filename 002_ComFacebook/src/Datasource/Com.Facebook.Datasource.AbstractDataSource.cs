@@ -403,6 +403,7 @@ namespace Com.Facebook.Datasource {
 				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod ("setFailure.(Ljava/lang/Throwable;)Z", this, __args);
 				return __rm;
 			} finally {
+				GC.KeepAlive (throwable);
 			}
 		}
 		
@@ -506,6 +507,8 @@ namespace Com.Facebook.Datasource {
 				__args [1] = new JniArgumentValue (executor == null ? IntPtr.Zero : ((global::Java.Lang.Object) executor).Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod ("subscribe.(Lcom/facebook/datasource/DataSubscriber;Ljava/util/concurrent/Executor;)V", this, __args);
 			} finally {
+				GC.KeepAlive (dataSubscriber);
+				GC.KeepAlive (executor);
 			}
 		}
 		

@@ -440,6 +440,7 @@ namespace Com.Facebook.Common.File {
 					_members.InstanceMethods.FinishCreateInstance ("(Ljava/lang/String;Ljava/lang/Throwable;)V", this, __args);
 				} finally {
 					JNIEnv.DeleteLocalRef (native_message);
+					GC.KeepAlive (innerException);
 				}
 			}
 
@@ -594,6 +595,7 @@ namespace Com.Facebook.Common.File {
 					_members.InstanceMethods.FinishCreateInstance ("(Ljava/lang/String;Ljava/lang/Throwable;)V", this, __args);
 				} finally {
 					JNIEnv.DeleteLocalRef (native_message);
+					GC.KeepAlive (innerException);
 				}
 			}
 
