@@ -54,6 +54,9 @@ namespace Com.Facebook.Imagepipeline.Datasource {
 				SetHandle (o.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("(Lcom/facebook/imagepipeline/producers/Producer;Lcom/facebook/imagepipeline/producers/SettableProducerContext;Lcom/facebook/imagepipeline/listener/RequestListener;)V", this, __args);
 			} finally {
+				GC.KeepAlive (producer);
+				GC.KeepAlive (settableProducerContext);
+				GC.KeepAlive (requestListener);
 			}
 		}
 

@@ -62,6 +62,7 @@ namespace Com.Facebook.Imagepipeline.Decoder {
 				// The Java constructor has copied what it needs by now, so the temporary string
 				// reference is freed even if creation throws.
 				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_message);
+				GC.KeepAlive (encodedImage);
 			}
 		}
 
@@ -86,6 +87,8 @@ namespace Com.Facebook.Imagepipeline.Decoder {
 				_members.InstanceMethods.FinishCreateInstance ("(Ljava/lang/String;Ljava/lang/Throwable;Lcom/facebook/imagepipeline/image/EncodedImage;)V", this, __args);
 			} finally {
 				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_message);
+				GC.KeepAlive (t);
+				GC.KeepAlive (encodedImage);
 			}
 		}
 

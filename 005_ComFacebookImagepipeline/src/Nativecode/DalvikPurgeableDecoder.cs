@@ -179,6 +179,9 @@ namespace Com.Facebook.Imagepipeline.Nativecode {
 				// which it then releases. A zero handle yields null.
 				return global::Java.Lang.Object.GetObject<global::Com.Facebook.Common.References.CloseableReference> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
+				GC.KeepAlive (encodedImage);
+				GC.KeepAlive (bitmapConfig);
+				GC.KeepAlive (regionToDecode);
 			}
 		}
 
@@ -219,6 +222,10 @@ namespace Com.Facebook.Imagepipeline.Nativecode {
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("decodeFromEncodedImageWithColorSpace.(Lcom/facebook/imagepipeline/image/EncodedImage;Landroid/graphics/Bitmap$Config;Landroid/graphics/Rect;Landroid/graphics/ColorSpace;)Lcom/facebook/common/references/CloseableReference;", this, __args);
 				return global::Java.Lang.Object.GetObject<global::Com.Facebook.Common.References.CloseableReference> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
+				GC.KeepAlive (encodedImage);
+				GC.KeepAlive (bitmapConfig);
+				GC.KeepAlive (regionToDecode);
+				GC.KeepAlive (colorSpace);
 			}
 		}
 
@@ -278,6 +285,9 @@ namespace Com.Facebook.Imagepipeline.Nativecode {
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("decodeJPEGFromEncodedImage.(Lcom/facebook/imagepipeline/image/EncodedImage;Landroid/graphics/Bitmap$Config;Landroid/graphics/Rect;I)Lcom/facebook/common/references/CloseableReference;", this, __args);
 				return global::Java.Lang.Object.GetObject<global::Com.Facebook.Common.References.CloseableReference> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
+				GC.KeepAlive (encodedImage);
+				GC.KeepAlive (bitmapConfig);
+				GC.KeepAlive (regionToDecode);
 			}
 		}
 
@@ -319,6 +329,10 @@ namespace Com.Facebook.Imagepipeline.Nativecode {
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("decodeJPEGFromEncodedImageWithColorSpace.(Lcom/facebook/imagepipeline/image/EncodedImage;Landroid/graphics/Bitmap$Config;Landroid/graphics/Rect;ILandroid/graphics/ColorSpace;)Lcom/facebook/common/references/CloseableReference;", this, __args);
 				return global::Java.Lang.Object.GetObject<global::Com.Facebook.Common.References.CloseableReference> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
+				GC.KeepAlive (encodedImage);
+				GC.KeepAlive (bitmapConfig);
+				GC.KeepAlive (regionToDecode);
+				GC.KeepAlive (colorSpace);
 			}
 		}
 
@@ -336,6 +350,7 @@ namespace Com.Facebook.Imagepipeline.Nativecode {
 				var __rm = _members.StaticMethods.InvokeBooleanMethod ("endsWithEOI.(Lcom/facebook/common/references/CloseableReference;I)Z", __args);
 				return __rm;
 			} finally {
+				GC.KeepAlive (bytesRef);
 			}
 		}
 
@@ -354,6 +369,7 @@ namespace Com.Facebook.Imagepipeline.Nativecode {
 				// over.
 				return global::Java.Lang.Object.GetObject<global::Android.Graphics.BitmapFactory.Options> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
+				GC.KeepAlive (bitmapConfig);
 			}
 		}
 
@@ -390,6 +406,7 @@ namespace Com.Facebook.Imagepipeline.Nativecode {
 				// responsibility.
 				return global::Java.Lang.Object.GetObject<global::Com.Facebook.Common.References.CloseableReference> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
+				GC.KeepAlive (bitmap);
 			}
 		}
 

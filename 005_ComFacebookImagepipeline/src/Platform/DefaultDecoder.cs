@@ -75,8 +75,8 @@ namespace Com.Facebook.Imagepipeline.Platform {
 			// The id is the Java method name plus its JNI signature; it must match the Register
 			// attribute exactly or the method lookup fails at run time.
 			const string __id = "decodeFromEncodedImage.(Lcom/facebook/imagepipeline/image/EncodedImage;Landroid/graphics/Bitmap$Config;Landroid/graphics/Rect;)Lcom/facebook/common/references/CloseableReference;";
-			// The empty finally is harmless; no argument here needs releasing because handles of
-			// existing wrappers are only borrowed.
+			// No argument here needs releasing because handles of existing wrappers are only
+			// borrowed; finally keeps those wrappers alive until the call returns.
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [3];
 				// A null managed argument is passed to Java as a null reference rather than
@@ -90,6 +90,9 @@ namespace Com.Facebook.Imagepipeline.Platform {
 				// CloseableReference and must close it to release the bitmap.
 				return global::Java.Lang.Object.GetObject<global::Com.Facebook.Common.References.CloseableReference> (__result.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
+				global::System.GC.KeepAlive (encodedImage);
+				global::System.GC.KeepAlive (bitmapConfig);
+				global::System.GC.KeepAlive (regionToDecode);
 			}
 		}
 #pragma warning disable 0169
@@ -128,6 +131,9 @@ namespace Com.Facebook.Imagepipeline.Platform {
 				JniObjectReference __result = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 				return global::Java.Lang.Object.GetObject<global::Com.Facebook.Common.References.CloseableReference> (__result.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
+				global::System.GC.KeepAlive (encodedImage);
+				global::System.GC.KeepAlive (bitmapConfig);
+				global::System.GC.KeepAlive (regionToDecode);
 			}
 		}
 #pragma warning disable 0169
@@ -168,6 +174,10 @@ namespace Com.Facebook.Imagepipeline.Platform {
 				JniObjectReference __result = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 				return global::Java.Lang.Object.GetObject<global::Com.Facebook.Common.References.CloseableReference> (__result.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
+				global::System.GC.KeepAlive (encodedImage);
+				global::System.GC.KeepAlive (bitmapConfig);
+				global::System.GC.KeepAlive (regionToDecode);
+				global::System.GC.KeepAlive (colorSpace);
 			}
 		}
 #pragma warning disable 0169
@@ -213,6 +223,8 @@ namespace Com.Facebook.Imagepipeline.Platform {
 				// is released on both paths; the Java side must not keep the stream past this
 				// call.
 				JNIEnv.DeleteLocalRef (native_inputStream);
+				global::System.GC.KeepAlive (options);
+				global::System.GC.KeepAlive (regionToDecode);
 			}
 		}
 #pragma warning disable 0169
@@ -277,6 +289,10 @@ namespace Com.Facebook.Imagepipeline.Platform {
 				JniObjectReference __result = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 				return global::Java.Lang.Object.GetObject<global::Com.Facebook.Common.References.CloseableReference> (__result.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
+				global::System.GC.KeepAlive (encodedImage);
+				global::System.GC.KeepAlive (bitmapConfig);
+				global::System.GC.KeepAlive (regionToDecode);
+				global::System.GC.KeepAlive (colorSpace);
 			}
 		}
 	}

@@ -317,6 +317,7 @@ namespace Com.Facebook.Imagepipeline.Producers {
 				__args [0] = new JniArgumentValue (t == null ? IntPtr.Zero : t.Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
+				GC.KeepAlive (t);
 			}
 		}
 
@@ -385,6 +386,7 @@ namespace Com.Facebook.Imagepipeline.Producers {
 				__args [0] = new JniArgumentValue (e == null ? IntPtr.Zero : ((global::Java.Lang.Throwable) e).Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
+				GC.KeepAlive (e);
 			}
 		}
 

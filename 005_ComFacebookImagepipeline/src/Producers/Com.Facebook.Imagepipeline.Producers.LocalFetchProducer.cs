@@ -183,10 +183,11 @@ namespace Com.Facebook.Imagepipeline.Producers {
 				// what happens with it.
 				__args [0] = new JniArgumentValue ((consumer == null) ? IntPtr.Zero : ((global::Java.Lang.Object) consumer).Handle);
 				__args [1] = new JniArgumentValue ((producerContext == null) ? IntPtr.Zero : ((global::Java.Lang.Object) producerContext).Handle);
-				// The empty finally block keeps no argument alive. The argument handles are read
-				// just before the call.
+				// The argument handles are read just before the call.
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
+				global::System.GC.KeepAlive (consumer);
+				global::System.GC.KeepAlive (producerContext);
 			}
 		}
 
@@ -259,6 +260,8 @@ namespace Com.Facebook.Imagepipeline.Producers {
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("(Ljava/util/concurrent/Executor;Lcom/facebook/common/memory/PooledByteBufferFactory;)V", this, __args);
 			} finally {
+				global::System.GC.KeepAlive (executor);
+				global::System.GC.KeepAlive (pooledByteBufferFactory);
 			}
 		}
 	}

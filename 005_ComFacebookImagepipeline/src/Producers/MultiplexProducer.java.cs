@@ -47,6 +47,7 @@ namespace Com.Facebook.Imagepipeline.Producers {
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("(Lcom/facebook/imagepipeline/producers/Producer;)V", this, __args);
 			} finally {
+				global::System.GC.KeepAlive (inputProducer);
 			}
 		}
 
@@ -129,6 +130,8 @@ namespace Com.Facebook.Imagepipeline.Producers {
 				__args [1] = new JniArgumentValue (context == null ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod ("produceResults.(Lcom/facebook/imagepipeline/producers/Consumer;Lcom/facebook/imagepipeline/producers/ProducerContext;)V", this, __args);
 			} finally {
+				global::System.GC.KeepAlive (consumer);
+				global::System.GC.KeepAlive (context);
 			}
 		}
 
