@@ -93,7 +93,6 @@ namespace Com.Facebook.React
 		[Register ("createNativeModules", "(Lcom/facebook/react/bridge/ReactApplicationContext;)Ljava/util/List;", "")]
 		public unsafe global::System.Collections.Generic.IList<global::Com.Facebook.React.Bridge.INativeModule> CreateNativeModules (global::Com.Facebook.React.Bridge.ReactApplicationContext reactContext)
 		{
-			// The empty finally block does nothing here.
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// A null context is passed to Java as a null reference rather than throwing here.
@@ -104,6 +103,7 @@ namespace Com.Facebook.React
 				// Wraps the returned java.util.List and takes ownership of its local reference.
 				return global::Android.Runtime.JavaList<global::Com.Facebook.React.Bridge.INativeModule>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
+				GC.KeepAlive (reactContext);
 			}
 		}
 
@@ -122,6 +122,7 @@ namespace Com.Facebook.React
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("createViewManagers.(Lcom/facebook/react/bridge/ReactApplicationContext;)Ljava/util/List;", this, __args);
 				return global::Android.Runtime.JavaList<global::Com.Facebook.React.Uimanager.ViewManager>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
+				GC.KeepAlive (reactContext);
 			}
 		}
 
@@ -166,6 +167,7 @@ namespace Com.Facebook.React
 				// The Iterable comes back as an interface wrapper; a null Java result gives null.
 				return global::Java.Lang.Object.GetObject<Java.Lang.IIterable> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
+				GC.KeepAlive (reactContext);
 			}
 		}
 
@@ -230,6 +232,7 @@ namespace Com.Facebook.React
 				var __rm = _members.StaticMethods.InvokeObjectMethod ("getReactModuleInfoProviderViaReflection.(Lcom/facebook/react/LazyReactPackage;)Lcom/facebook/react/module/model/ReactModuleInfoProvider;", __args);
 				return global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Module.Model.IReactModuleInfoProvider> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
+				GC.KeepAlive (lazyReactPackage);
 			}
 		}
 
@@ -248,6 +251,7 @@ namespace Com.Facebook.React
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("getViewManagers.(Lcom/facebook/react/bridge/ReactApplicationContext;)Ljava/util/List;", this, __args);
 				return global::Android.Runtime.JavaList<global::Com.Facebook.React.Bridge.ModuleSpec>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
+				GC.KeepAlive (reactContext);
 			}
 		}
 

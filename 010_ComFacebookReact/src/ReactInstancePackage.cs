@@ -147,6 +147,7 @@ namespace Com.Facebook.React
 				// yields null.
 				return global::Android.Runtime.JavaList<global::Com.Facebook.React.Bridge.INativeModule>.FromJniHandle (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			} finally {
+				global::System.GC.KeepAlive (reactContext);
 			}
 		}
 

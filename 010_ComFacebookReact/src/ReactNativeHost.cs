@@ -67,6 +67,7 @@ namespace Com.Facebook.React {
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("(Landroid/app/Application;)V", this, __args);
 			} finally {
+				GC.KeepAlive (application);
 			}
 		}
 

@@ -141,6 +141,7 @@ namespace Com.Facebook.React {
 				// The local reference returned by Java is owned and released by the list wrapper.
 				return global::Android.Runtime.JavaList<global::Com.Facebook.React.Bridge.INativeModule>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
+				GC.KeepAlive (reactContext);
 			}
 		}
 
@@ -177,6 +178,7 @@ namespace Com.Facebook.React {
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 				return global::Android.Runtime.JavaList<global::Com.Facebook.React.Uimanager.ViewManager>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
+				GC.KeepAlive (reactContext);
 			}
 		}
 
@@ -244,6 +246,7 @@ namespace Com.Facebook.React {
 				// null here.
 				return global::Java.Lang.Object.GetObject<global::Java.Lang.IIterable> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
+				GC.KeepAlive (reactContext);
 			}
 		}
 
@@ -283,6 +286,7 @@ namespace Com.Facebook.React {
 				// The reference to the Java list is taken over by the returned wrapper.
 				return global::Android.Runtime.JavaList<global::Com.Facebook.React.Bridge.ModuleSpec>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
+				GC.KeepAlive (reactContext);
 			}
 		}
 	}

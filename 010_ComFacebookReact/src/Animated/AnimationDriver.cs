@@ -66,6 +66,7 @@ namespace Com.Facebook.React.Animated
 				__args [0] = new JniArgumentValue ((config == null) ? IntPtr.Zero : ((global::Java.Lang.Object) config).Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod ("resetConfig.(Lcom/facebook/react/bridge/ReadableMap;)V", this, __args);
 			} finally {
+				GC.KeepAlive (config);
 			}
 		}
 

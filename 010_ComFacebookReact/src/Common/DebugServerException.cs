@@ -71,6 +71,7 @@ namespace Com.Facebook.React.Common {
 				_members.InstanceMethods.FinishCreateInstance ("(Ljava/lang/String;Ljava/lang/Throwable;)V", this, __args);
 			} finally {
 				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_detailMessage);
+				GC.KeepAlive (throwable);
 			}
 		}
 
@@ -98,6 +99,7 @@ namespace Com.Facebook.React.Common {
 				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_url);
 				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_reason);
 				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_extra);
+				GC.KeepAlive (t);
 			}
 		}
 
@@ -119,6 +121,7 @@ namespace Com.Facebook.React.Common {
 			} finally {
 				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_url);
 				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_reason);
+				GC.KeepAlive (t);
 			}
 		}
 

@@ -158,6 +158,9 @@ namespace Com.Facebook.React.Devsupport
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("processDelta.(Lokhttp3/Headers;Lokio/BufferedSource;Ljava/io/File;)Landroid/util/Pair;", this, __args);
 				return global::Java.Lang.Object.GetObject<global::Android.Util.Pair> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
+				global::System.GC.KeepAlive (headers);
+				global::System.GC.KeepAlive (body);
+				global::System.GC.KeepAlive (outputFile);
 			}
 		}
 

@@ -95,6 +95,7 @@ namespace Com.Facebook.React.Packagerconnection {
 				__args [1] = new JniArgumentValue ((responder == null) ? IntPtr.Zero : ((global::Java.Lang.Object) responder).Handle);
 				_members.InstanceMethods.InvokeNonvirtualVoidMethod ("onRequest.(Ljava/lang/Object;Lcom/facebook/react/packagerconnection/Responder;)V", this, __args);
 			} finally {
+				global::System.GC.KeepAlive (responder);
 			}
 		}
 

@@ -121,6 +121,7 @@ namespace Com.Facebook.React.Uimanager
 				// Pairs with the local reference made for root. Without it, each call would leak
 				// one local reference.
 				JNIEnv.DeleteLocalRef (native_root);
+				GC.KeepAlive (extraData);
 			}
 		}
 

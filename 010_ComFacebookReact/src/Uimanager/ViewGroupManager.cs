@@ -146,6 +146,7 @@ namespace Com.Facebook.React.Uimanager
                 // Runs even if the Java call throws. A loop that leaked one reference per call
                 // could overflow the JNI local reference table.
                 JNIEnv.DeleteLocalRef (native_parent);
+                GC.KeepAlive (child);
             }
         }
 
@@ -275,6 +276,7 @@ namespace Com.Facebook.React.Uimanager
                 JniObjectReference __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
                 return global::Java.Lang.Object.GetObject<global::Java.Lang.Integer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
             } finally {
+                GC.KeepAlive (view);
             }
         }
 
@@ -372,6 +374,7 @@ namespace Com.Facebook.React.Uimanager
                 _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
             } finally {
                 JNIEnv.DeleteLocalRef (native_parent);
+                GC.KeepAlive (view);
             }
         }
 
@@ -420,6 +423,7 @@ namespace Com.Facebook.React.Uimanager
                 __args [1] = new JniArgumentValue (zIndex);
                 _members.StaticMethods.InvokeVoidMethod (__id, __args);
             } finally {
+                GC.KeepAlive (view);
             }
         }
 
@@ -487,6 +491,7 @@ namespace Com.Facebook.React.Uimanager
                 _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
             } finally {
                 JNIEnv.DeleteLocalRef (native_root);
+                GC.KeepAlive (extraData);
             }
         }
 

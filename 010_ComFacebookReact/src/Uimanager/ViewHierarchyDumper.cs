@@ -48,6 +48,7 @@ namespace Com.Facebook.React.Uimanager
                 // null result gives null.
                 return global::Java.Lang.Object.GetObject<global::Org.Json.JSONObject> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
             } finally {
+                GC.KeepAlive (view);
             }
         }
 

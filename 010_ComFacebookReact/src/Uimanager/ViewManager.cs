@@ -336,6 +336,7 @@ namespace Com.Facebook.React.Uimanager
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_view);
+				GC.KeepAlive (reactContext);
 			}
 		}
 
@@ -391,6 +392,7 @@ namespace Com.Facebook.React.Uimanager
 				JniObjectReference __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 				return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
+				GC.KeepAlive (context);
 			}
 		}
 
@@ -432,6 +434,10 @@ namespace Com.Facebook.React.Uimanager
 				// type.
 				return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
+				GC.KeepAlive (reactContext);
+				GC.KeepAlive (props);
+				GC.KeepAlive (stateWrapper);
+				GC.KeepAlive (jsResponderHandler);
 			}
 		}
 
@@ -481,6 +487,9 @@ namespace Com.Facebook.React.Uimanager
 				JniObjectReference __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 				return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
+				GC.KeepAlive (reactContext);
+				GC.KeepAlive (initialProps);
+				GC.KeepAlive (stateWrapper);
 			}
 		}
 
@@ -530,6 +539,12 @@ namespace Com.Facebook.React.Uimanager
 				long __rm = _members.InstanceMethods.InvokeVirtualInt64Method (__id, this, __args);
 				return __rm;
 			} finally {
+				GC.KeepAlive (context);
+				GC.KeepAlive (localData);
+				GC.KeepAlive (props);
+				GC.KeepAlive (state);
+				GC.KeepAlive (widthMode);
+				GC.KeepAlive (heightMode);
 			}
 		}
 
@@ -628,6 +643,7 @@ namespace Com.Facebook.React.Uimanager
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_root);
+				GC.KeepAlive (args);
 			}
 		}
 
@@ -666,6 +682,7 @@ namespace Com.Facebook.React.Uimanager
 				JNIEnv.DeleteLocalRef (native_root);
 				// Both local references are released even if the Java call throws.
 				JNIEnv.DeleteLocalRef (native_commandId);
+				GC.KeepAlive (args);
 			}
 		}
 
@@ -718,6 +735,8 @@ namespace Com.Facebook.React.Uimanager
 				return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_view);
+				GC.KeepAlive (props);
+				GC.KeepAlive (localData);
 			}
 		}
 
@@ -748,6 +767,7 @@ namespace Com.Facebook.React.Uimanager
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_viewToUpdate);
+				GC.KeepAlive (props);
 			}
 		}
 
@@ -783,6 +803,8 @@ namespace Com.Facebook.React.Uimanager
 				return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_view);
+				GC.KeepAlive (props);
+				GC.KeepAlive (stateWrapper);
 			}
 		}
 

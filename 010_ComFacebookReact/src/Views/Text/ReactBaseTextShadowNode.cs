@@ -682,6 +682,7 @@ namespace Com.Facebook.React.Views.Text {
 				__args [0] = new JniArgumentValue ((color == null) ? IntPtr.Zero : ((global::Java.Lang.Object) color).Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
+				GC.KeepAlive (color);
 			}
 		}
 
@@ -716,6 +717,7 @@ namespace Com.Facebook.React.Views.Text {
 				__args [0] = new JniArgumentValue ((color == null) ? IntPtr.Zero : ((global::Java.Lang.Object) color).Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
+				GC.KeepAlive (color);
 			}
 		}
 
@@ -1170,6 +1172,7 @@ namespace Com.Facebook.React.Views.Text {
 				__args [0] = new JniArgumentValue ((offsetMap == null) ? IntPtr.Zero : ((global::Java.Lang.Object) offsetMap).Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
+				GC.KeepAlive (offsetMap);
 			}
 		}
 
@@ -1286,6 +1289,8 @@ namespace Com.Facebook.React.Views.Text {
 				// Only the temporary text reference is freed here. The returned spannable is
 				// unaffected, because it holds no reference to this local handle.
 				JNIEnv.DeleteLocalRef (native_text);
+				GC.KeepAlive (textShadowNode);
+				GC.KeepAlive (nativeViewHierarchyOptimizer);
 			}
 		}
 	}
