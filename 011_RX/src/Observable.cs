@@ -1,592 +1,610 @@
+#pragma warning disable 1591
+
 using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace RX
-{
-    public partial class Observable : global::Java.Lang.Object
-    {
+namespace RX {
+	// Metadata.xml XPath class reference: path="/api/package[@name='rx']/class[@name='Observable']"
+	[global::Android.Runtime.Register ("rx/Observable", DoNotGenerateAcw=true)]
+	[global::Java.Interop.JavaTypeParameters (new string[]{"T"})]
+	public partial class Observable : global::Java.Lang.Object {
+		static Delegate cb_compose_Lrx_Observable_Transformer_;
+		static Delegate cb_toCompletable;
+		static Delegate cb_toSingle;
 
-        /// <summary>
-        /// Marked obsolete to mirror the Java method it wraps. The AsyncOnSubscribe and
-        /// SyncOnSubscribe overloads below bind other create methods that take different argument
-        /// types.
-        /// </summary>
-        [Register ("create", "(Lrx/Observable$OnSubscribe;)Lrx/Observable;", "")]
-        [global::Java.Interop.JavaTypeParametersAttribute (new string [] { "T" })]
-        [Obsolete ("deprecated")]
-        public static unsafe Observable Create (Observable.IOnSubscribe f)
-        {
-            try {
-                // stackalloc memory lives only for this call, so the argument array needs no
-                // freeing. Its length must equal the number of parameters in the signature. The
-                // JNI call reads that many slots whatever this length is, so a shorter array lets
-                // it read past the buffer.
-                JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-                // The interface argument is cast to Java.Lang.Object to reach its JNI handle, so
-                // every implementation must derive from Java.Lang.Object. A plain managed class
-                // implementing only the interface throws InvalidCastException here, before any
-                // Java code runs. A null argument becomes IntPtr.Zero, which Java sees as null;
-                // any rejection of null happens on the Java side.
-                __args [0] = new JniArgumentValue ((f == null) ? IntPtr.Zero : ((global::Java.Lang.Object) f).Handle);
-                // The key string must match the Register attribute exactly: name, a dot, then the
-                // JNI signature. A mismatch fails the method lookup at run time, not at compile
-                // time. The static call needs no instance, unlike the operators below.
-                var __rm = _members.StaticMethods.InvokeObjectMethod ("create.(Lrx/Observable$OnSubscribe;)Lrx/Observable;", __args);
-                return global::Java.Lang.Object.GetObject<Observable> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-            } finally {
-                // Keeps f reachable until the JNI call has finished. Without it the GC could
-                // collect the wrapper right after its Handle was read, and finalization could
-                // release the Java reference while Java is still using it.
-                global::System.GC.KeepAlive (f);
-            }
-        }
-        
-        /// <summary>
-        /// S and T are Java type parameters. In C# the result is an untyped Observable, so element
-        /// types are not checked at compile time.
-        /// </summary>
-        [Register ("create", "(Lrx/observables/AsyncOnSubscribe;)Lrx/Observable;", "")]
-        [global::Java.Interop.JavaTypeParametersAttribute (new string [] { "S", "T" })]
-        public static unsafe Observable Create (global::RX.Observables.AsyncOnSubscribe asyncOnSubscribe)
-        {
-            try {
-                JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-                __args [0] = new JniArgumentValue ((asyncOnSubscribe == null) ? IntPtr.Zero : ((global::Java.Lang.Object) asyncOnSubscribe).Handle);
-                var __rm = _members.StaticMethods.InvokeObjectMethod ("create.(Lrx/observables/AsyncOnSubscribe;)Lrx/Observable;", __args);
-                return global::Java.Lang.Object.GetObject<Observable> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-            } finally {
-                global::System.GC.KeepAlive (asyncOnSubscribe);
-            }
-        }
-        
-        [Register ("create", "(Lrx/observables/SyncOnSubscribe;)Lrx/Observable;", "")]
-        [global::Java.Interop.JavaTypeParametersAttribute (new string [] { "S", "T" })]
-        public static unsafe Observable Create (global::RX.Observables.SyncOnSubscribe syncOnSubscribe)
-        {
-            try {
-                JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-                __args [0] = new JniArgumentValue ((syncOnSubscribe == null) ? IntPtr.Zero : ((global::Java.Lang.Object) syncOnSubscribe).Handle);
-                var __rm = _members.StaticMethods.InvokeObjectMethod ("create.(Lrx/observables/SyncOnSubscribe;)Lrx/Observable;", __args);
-                return global::Java.Lang.Object.GetObject<Observable> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-            } finally {
-                global::System.GC.KeepAlive (syncOnSubscribe);
-            }
-        }
-        
-        [Register ("debounce", "(JLjava/util/concurrent/TimeUnit;)Lrx/Observable;", "")]
-        public unsafe Observable Debounce (long timeout, global::Java.Util.Concurrent.TimeUnit unit)
-        {
-            try {
-                JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-                // The timeout travels as a Java long, matching J in the signature. Any range
-                // checks on the value are left to the Java method, as it is passed through
-                // unchanged.
-                __args [0] = new JniArgumentValue (timeout);
-                // A null unit is passed on as a Java null, with no check on the managed side.
-                __args [1] = new JniArgumentValue ((unit == null) ? IntPtr.Zero : ((global::Java.Lang.Object) unit).Handle);
-                // The nonvirtual call always runs the Java Observable implementation, even when
-                // the Java object is a subclass that overrides debounce. The receiver this must
-                // still wrap a live Java object.
-                var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("debounce.(JLjava/util/concurrent/TimeUnit;)Lrx/Observable;", this, __args);
-                return global::Java.Lang.Object.GetObject<Observable> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-            } finally {
-                // Only reference arguments need KeepAlive. The long timeout is copied by value
-                // into the argument array.
-                global::System.GC.KeepAlive (unit);
-            }
-        }
+		// This is the JNI class handle for rx/Observable. It is taken from the shared peer
+		// members, so it stays valid for as long as the type is registered.
+		internal static IntPtr class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
 
-        [Register ("debounce", "(JLjava/util/concurrent/TimeUnit;Lrx/Scheduler;)Lrx/Observable;", "")]
-        public unsafe Observable Debounce (long timeout, global::Java.Util.Concurrent.TimeUnit unit, global::RX.Scheduler scheduler)
-        {
-            try {
-                JniArgumentValue* __args = stackalloc JniArgumentValue [3];
-                __args [0] = new JniArgumentValue (timeout);
-                __args [1] = new JniArgumentValue ((unit == null) ? IntPtr.Zero : ((global::Java.Lang.Object) unit).Handle);
-                // The scheduler goes in the third slot, matching its place in the signature.
-                // Reordering these assignments without changing the signature would send the wrong
-                // types to Java.
-                __args [2] = new JniArgumentValue ((scheduler == null) ? IntPtr.Zero : ((global::Java.Lang.Object) scheduler).Handle);
-                var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("debounce.(JLjava/util/concurrent/TimeUnit;Lrx/Scheduler;)Lrx/Observable;", this, __args);
-                return global::Java.Lang.Object.GetObject<Observable> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-            } finally {
-                // Both reference arguments are kept alive. Dropping either lets its wrapper be
-                // finalized while the call is still using it.
-                global::System.GC.KeepAlive (unit);
-                global::System.GC.KeepAlive (scheduler);
-            }
-        }
+		// All instance and static calls below resolve their Java methods through this one member
+		// table.
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
 
-        /// <summary>
-        /// The Java type parameter U is lost in C#. The selector is passed as an untyped IFunc1,
-        /// and what it returns is not checked here.
-        /// </summary>
-        [Register ("debounce", "(Lrx/functions/Func1;)Lrx/Observable;", "")]
-        [global::Java.Interop.JavaTypeParametersAttribute (new string [] { "U" })]
-        public unsafe Observable Debounce (global::RX.Functions.IFunc1 debounceSelector)
-        {
-            try {
-                JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-                __args [0] = new JniArgumentValue ((debounceSelector == null) ? IntPtr.Zero : ((global::Java.Lang.Object) debounceSelector).Handle);
-                var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("debounce.(Lrx/functions/Func1;)Lrx/Observable;", this, __args);
-                return global::Java.Lang.Object.GetObject<Observable> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-            } finally {
-                global::System.GC.KeepAlive (debounceSelector);
-            }
-        }
-        
-        [Register ("defaultIfEmpty", "(Ljava/lang/Object;)Lrx/Observable;", "")]
-        public unsafe Observable DefaultIfEmpty (Java.Lang.Object defaultValue)
-        {
-            // Unlike the other parameters, defaultValue is turned into a fresh local JNI reference
-            // rather than read from a Handle property, so any Java.Lang.Object, including one
-            // without a live peer, reaches Java as a proper reference. A null defaultValue gives
-            // IntPtr.Zero, which Java sees as null.
-            global::System.IntPtr native_defaultValue = global::Android.Runtime.JNIEnv.ToLocalJniHandle (defaultValue);
-            try {
-                JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-                __args [0] = new JniArgumentValue (native_defaultValue);
-                var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("defaultIfEmpty.(Ljava/lang/Object;)Lrx/Observable;", this, __args);
-                // TransferLocalRef hands the returned local reference to the new managed wrapper,
-                // which becomes responsible for releasing it. Passing DoNotTransfer here instead
-                // would leak the reference, since nothing else frees it.
-                return global::Java.Lang.Object.GetObject<Observable> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-            } finally {
-                // This local reference was created above and belongs to this method alone, so it
-                // must be deleted here on every path, whether the call returned or threw. Skipping
-                // the delete leaks a slot in the JNI local reference table, which is limited per
-                // thread. Deleting it before the call would hand Java a dangling reference.
-                global::Android.Runtime.JNIEnv.DeleteLocalRef (native_defaultValue);
-                // Runs after DeleteLocalRef so the managed wrapper cannot be finalized, and its
-                // global reference released, while Java may still be reading the object during the
-                // call.
-                global::System.GC.KeepAlive (defaultValue);
-            }
-        }
+		// Together with ThresholdType, this tells the base class which Java class and managed type
+		// mark the boundary of this binding. A call coming from a managed subclass can then be
+		// told apart from a call on this type itself.
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
 
-        /// <summary>
-        /// The factory is handed over as is and is not invoked here. Its own JNI handle must
-        /// therefore stay valid for as long as the Java side keeps it.
-        /// </summary>
-        [Register ("defer", "(Lrx/functions/Func0;)Lrx/Observable;", "")]
-        [global::Java.Interop.JavaTypeParametersAttribute (new string [] { "T" })]
-        public static unsafe Observable Defer (global::RX.Functions.IFunc0 observableFactory)
-        {
-            try {
-                JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-                __args [0] = new JniArgumentValue ((observableFactory == null) ? IntPtr.Zero : ((global::Java.Lang.Object) observableFactory).Handle);
-                var __rm = _members.StaticMethods.InvokeObjectMethod ("defer.(Lrx/functions/Func0;)Lrx/Observable;", __args);
-                return global::Java.Lang.Object.GetObject<Observable> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-            } finally {
-                // Protects the factory only for the length of this call. Keeping it alive for
-                // later use depends on the reference that Java itself holds.
-                global::System.GC.KeepAlive (observableFactory);
-            }
-        }
-        
-        [Register ("delay", "(JLjava/util/concurrent/TimeUnit;)Lrx/Observable;", "")]
-        public unsafe Observable Delay (long delay, global::Java.Util.Concurrent.TimeUnit unit)
-        {
-            try {
-                JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-                // The delay is a Java long in the given unit, for example 500 with milliseconds.
-                // It is sent unchanged.
-                __args [0] = new JniArgumentValue (delay);
-                __args [1] = new JniArgumentValue ((unit == null) ? IntPtr.Zero : ((global::Java.Lang.Object) unit).Handle);
-                var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("delay.(JLjava/util/concurrent/TimeUnit;)Lrx/Observable;", this, __args);
-                return global::Java.Lang.Object.GetObject<Observable> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-            } finally {
-                global::System.GC.KeepAlive (unit);
-            }
-        }
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
 
-        /// <summary>
-        /// The scheduler is passed through as given, and a null one reaches Java as null.
-        /// </summary>
-        [Register ("delay", "(JLjava/util/concurrent/TimeUnit;Lrx/Scheduler;)Lrx/Observable;", "")]
-        public unsafe Observable Delay (long delay, global::Java.Util.Concurrent.TimeUnit unit, global::RX.Scheduler scheduler)
-        {
-            try {
-                JniArgumentValue* __args = stackalloc JniArgumentValue [3];
-                __args [0] = new JniArgumentValue (delay);
-                __args [1] = new JniArgumentValue ((unit == null) ? IntPtr.Zero : ((global::Java.Lang.Object) unit).Handle);
-                __args [2] = new JniArgumentValue ((scheduler == null) ? IntPtr.Zero : ((global::Java.Lang.Object) scheduler).Handle);
-                var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("delay.(JLjava/util/concurrent/TimeUnit;Lrx/Scheduler;)Lrx/Observable;", this, __args);
-                return global::Java.Lang.Object.GetObject<Observable> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-            } finally {
-                global::System.GC.KeepAlive (unit);
-                global::System.GC.KeepAlive (scheduler);
-            }
-        }
+		// This is the constructor the runtime uses to wrap an existing Java object. The transfer
+		// value decides whether this wrapper takes over, copies or leaves the reference it is
+		// given.
+		protected Observable (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
 
-        [Register ("delay", "(Lrx/functions/Func0;Lrx/functions/Func1;)Lrx/Observable;", "")]
-        [global::Java.Interop.JavaTypeParametersAttribute (new string [] { "U", "V" })]
-        public unsafe Observable Delay (global::RX.Functions.IFunc0 subscriptionDelay, global::RX.Functions.IFunc1 itemDelay)
-        {
-            try {
-                JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-                // Two functions fill two slots, matching the two-element array. The first is
-                // subscriptionDelay, the second itemDelay, in signature order.
-                __args [0] = new JniArgumentValue ((subscriptionDelay == null) ? IntPtr.Zero : ((global::Java.Lang.Object) subscriptionDelay).Handle);
-                __args [1] = new JniArgumentValue ((itemDelay == null) ? IntPtr.Zero : ((global::Java.Lang.Object) itemDelay).Handle);
-                var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("delay.(Lrx/functions/Func0;Lrx/functions/Func1;)Lrx/Observable;", this, __args);
-                return global::Java.Lang.Object.GetObject<Observable> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-            } finally {
-                // Each reference argument gets its own KeepAlive, since either wrapper could
-                // otherwise be collected during the call.
-                global::System.GC.KeepAlive (subscriptionDelay);
-                global::System.GC.KeepAlive (itemDelay);
-            }
-        }
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='rx']/class[@name='Observable']/constructor[@name='Observable' and count(parameter)=1 and parameter[1][@type='rx.Observable.OnSubscribe&lt;T&gt;']]"
+		[global::Android.Runtime.Register (".ctor", "(Lrx/Observable$OnSubscribe;)V", "")]
+		protected unsafe Observable (global::RX.Observable.IOnSubscribe f)
+			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			// This signature must match the Register attribute and the Java constructor exactly. A
+			// mismatch only shows up at run time, when the method lookup fails.
+			const string __id = "(Lrx/Observable$OnSubscribe;)V";
 
-        [Register ("delay", "(Lrx/functions/Func1;)Lrx/Observable;", "")]
-        [global::Java.Interop.JavaTypeParametersAttribute (new string [] { "U" })]
-        public unsafe Observable Delay (global::RX.Functions.IFunc1 itemDelay)
-        {
-            try {
-                JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-                __args [0] = new JniArgumentValue ((itemDelay == null) ? IntPtr.Zero : ((global::Java.Lang.Object) itemDelay).Handle);
-                var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("delay.(Lrx/functions/Func1;)Lrx/Observable;", this, __args);
-                return global::Java.Lang.Object.GetObject<Observable> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-            } finally {
-                global::System.GC.KeepAlive (itemDelay);
-            }
-        }
-        
-        /// <summary>
-        /// The long and TimeUnit pair follows the same convention as Delay, for example 2 with
-        /// seconds.
-        /// </summary>
-        [Register ("delaySubscription", "(JLjava/util/concurrent/TimeUnit;)Lrx/Observable;", "")]
-        public unsafe Observable DelaySubscription (long delay, global::Java.Util.Concurrent.TimeUnit unit)
-        {
-            try {
-                JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-                __args [0] = new JniArgumentValue (delay);
-                __args [1] = new JniArgumentValue ((unit == null) ? IntPtr.Zero : ((global::Java.Lang.Object) unit).Handle);
-                var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("delaySubscription.(JLjava/util/concurrent/TimeUnit;)Lrx/Observable;", this, __args);
-                return global::Java.Lang.Object.GetObject<Observable> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-            } finally {
-                global::System.GC.KeepAlive (unit);
-            }
-        }
+			// A non-zero handle means this wrapper is already bound to a Java object, for example
+			// when the runtime activates it from the Java side. Returning here keeps a second Java
+			// instance from being created and the existing reference from being overwritten.
+			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+				return;
 
-        [Register ("delaySubscription", "(JLjava/util/concurrent/TimeUnit;Lrx/Scheduler;)Lrx/Observable;", "")]
-        public unsafe Observable DelaySubscription (long delay, global::Java.Util.Concurrent.TimeUnit unit, global::RX.Scheduler scheduler)
-        {
-            try {
-                JniArgumentValue* __args = stackalloc JniArgumentValue [3];
-                __args [0] = new JniArgumentValue (delay);
-                __args [1] = new JniArgumentValue ((unit == null) ? IntPtr.Zero : ((global::Java.Lang.Object) unit).Handle);
-                __args [2] = new JniArgumentValue ((scheduler == null) ? IntPtr.Zero : ((global::Java.Lang.Object) scheduler).Handle);
-                var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("delaySubscription.(JLjava/util/concurrent/TimeUnit;Lrx/Scheduler;)Lrx/Observable;", this, __args);
-                return global::Java.Lang.Object.GetObject<Observable> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-            } finally {
-                global::System.GC.KeepAlive (unit);
-                global::System.GC.KeepAlive (scheduler);
-            }
-        }
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				// A null callback is sent as a zero handle, which Java receives as null. No check
+				// is made here, so Java alone decides whether null is accepted.
+				__args [0] = new JniArgumentValue ((f == null) ? IntPtr.Zero : ((global::Java.Lang.Object) f).Handle);
+				// The runtime type of this is passed rather than typeof(Observable). A managed
+				// subclass then gets its own Java peer type allocated instead of the plain
+				// rx/Observable class.
+				var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), __args);
+				// The handle has to be bound before FinishCreateInstance runs, because that call
+				// runs the Java constructor on the object this wrapper now owns. TransferLocalRef
+				// hands the local reference from StartCreateInstance to the wrapper, so it must
+				// not be released anywhere else.
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+				_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
+			} finally {
+				// This keeps the managed wrapper of f reachable until the native call has
+				// returned. Without it the collector could finalize f and release its Java
+				// reference while the raw handle is still in use by the constructor.
+				global::System.GC.KeepAlive (f);
+			}
+		}
 
-        /// <summary>
-        /// The Func0 overload defers subscription by a function. It is bound separately from the
-        /// Observable overload below.
-        /// </summary>
-        [Register ("delaySubscription", "(Lrx/functions/Func0;)Lrx/Observable;", "")]
-        [global::Java.Interop.JavaTypeParametersAttribute (new string [] { "U" })]
-        public unsafe Observable DelaySubscription (global::RX.Functions.IFunc0 subscriptionDelay)
-        {
-            try {
-                JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-                __args [0] = new JniArgumentValue ((subscriptionDelay == null) ? IntPtr.Zero : ((global::Java.Lang.Object) subscriptionDelay).Handle);
-                var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("delaySubscription.(Lrx/functions/Func0;)Lrx/Observable;", this, __args);
-                return global::Java.Lang.Object.GetObject<Observable> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-            } finally {
-                global::System.GC.KeepAlive (subscriptionDelay);
-            }
-        }
+		// Metadata.xml XPath method reference: path="/api/package[@name='rx']/class[@name='Observable']/method[@name='all' and count(parameter)=1 and parameter[1][@type='rx.functions.Func1&lt;? super T, java.lang.Boolean&gt;']]"
+		[global::Android.Runtime.Register ("all", "(Lrx/functions/Func1;)Lrx/Observable;", "")]
+		public unsafe global::RX.Observable All (global::RX.Functions.IFunc1 predicate)
+		{
+			const string __id = "all.(Lrx/functions/Func1;)Lrx/Observable;";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue ((predicate == null) ? IntPtr.Zero : ((global::Java.Lang.Object) predicate).Handle);
+				// The call is non-virtual, so rx.Observable's own implementation runs even if a
+				// Java subclass overrides the method.
+				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
+				// The returned local reference becomes owned by the wrapper. A zero handle,
+				// meaning Java returned null, gives a null result rather than an exception.
+				var __result = global::Java.Lang.Object.GetObject<global::RX.Observable> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return __result;
+			} finally {
+				// This holds predicate alive across the JNI call, because only its raw handle was
+				// placed in the argument block.
+				global::System.GC.KeepAlive (predicate);
+			}
+		}
 
-        /// <summary>
-        /// The other observable is passed by handle, so it must wrap a live Java object, and it
-        /// must not have been disposed.
-        /// </summary>
-        [Register ("delaySubscription", "(Lrx/Observable;)Lrx/Observable;", "")]
-        [global::Java.Interop.JavaTypeParametersAttribute (new string [] { "U" })]
-        public unsafe Observable DelaySubscription (global::RX.Observable other)
-        {
-            try {
-                JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-                __args [0] = new JniArgumentValue ((other == null) ? IntPtr.Zero : ((global::Java.Lang.Object) other).Handle);
-                var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("delaySubscription.(Lrx/Observable;)Lrx/Observable;", this, __args);
-                return global::Java.Lang.Object.GetObject<Observable> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-            } finally {
-                global::System.GC.KeepAlive (other);
-            }
-        }
-        
-        /// <summary>
-        /// T2 exists only on the Java side. This call does not check that the elements are
-        /// notifications.
-        /// </summary>
-        [Register ("dematerialize", "()Lrx/Observable;", "")]
-        [global::Java.Interop.JavaTypeParametersAttribute (new string [] { "T2" })]
-        public unsafe Observable Dematerialize ()
-        {
-            try {
-                // With no arguments, null replaces the argument array, and there is nothing to
-                // keep alive.
-                var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("dematerialize.()Lrx/Observable;", this, null);
-                return global::Java.Lang.Object.GetObject<Observable> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-            } finally {
-            }
-        }
-        
-        /// <summary>
-        /// The no-argument overload binds the Java method with signature ()Lrx/Observable;. Adding
-        /// overloads needs matching Register names and signatures.
-        /// </summary>
-        [Register ("distinct", "()Lrx/Observable;", "")]
-        public unsafe Observable Distinct ()
-        {
-            // The finally block is empty because no argument holds a JNI handle or a local
-            // reference that needs releasing.
-            try {
-                var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("distinct.()Lrx/Observable;", this, null);
-                return global::Java.Lang.Object.GetObject<Observable> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-            } finally {
-            }
-        }
+		// Metadata.xml XPath method reference: path="/api/package[@name='rx']/class[@name='Observable']/method[@name='amb' and count(parameter)=1 and parameter[1][@type='java.lang.Iterable&lt;? extends rx.Observable&lt;? extends T&gt;&gt;']]"
+		[global::Android.Runtime.Register ("amb", "(Ljava/lang/Iterable;)Lrx/Observable;", "")]
+		[global::Java.Interop.JavaTypeParameters (new string[]{"T"})]
+		public static unsafe global::RX.Observable Amb (global::Java.Lang.IIterable sources)
+		{
+			// Static calls need no instance, so StaticMethods is used. The id is the Java name
+			// joined to the JNI signature, and it must stay in step with the Register attribute.
+			const string __id = "amb.(Ljava/lang/Iterable;)Lrx/Observable;";
+			try {
+				// The argument block is allocated on the stack with one slot per Java parameter.
+				// The slot count, the slot order and the signature must all agree.
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue ((sources == null) ? IntPtr.Zero : ((global::Java.Lang.Object) sources).Handle);
+				// The source collection is passed to Java as a single Iterable handle. An empty or
+				// null collection is not rejected here, so Java alone decides what happens with
+				// it.
+				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
+				var __result = global::Java.Lang.Object.GetObject<global::RX.Observable> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return __result;
+			} finally {
+				global::System.GC.KeepAlive (sources);
+			}
+		}
 
-        /// <summary>
-        /// The Func1 overload binds a different Java method from the parameterless one, chosen by
-        /// the signature string alone.
-        /// </summary>
-        [Register ("distinct", "(Lrx/functions/Func1;)Lrx/Observable;", "")]
-        [global::Java.Interop.JavaTypeParametersAttribute (new string [] { "U" })]
-        public unsafe Observable Distinct (global::RX.Functions.IFunc1 keySelector)
-        {
-            try {
-                JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-                __args [0] = new JniArgumentValue ((keySelector == null) ? IntPtr.Zero : ((global::Java.Lang.Object) keySelector).Handle);
-                var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("distinct.(Lrx/functions/Func1;)Lrx/Observable;", this, __args);
-                return global::Java.Lang.Object.GetObject<Observable> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-            } finally {
-                global::System.GC.KeepAlive (keySelector);
-            }
-        }
-        
-        [Register ("distinctUntilChanged", "()Lrx/Observable;", "")]
-        public unsafe Observable DistinctUntilChanged ()
-        {
-            try {
-                var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("distinctUntilChanged.()Lrx/Observable;", this, null);
-                return global::Java.Lang.Object.GetObject<Observable> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-            } finally {
-            }
-        }
+		// Metadata.xml XPath method reference: path="/api/package[@name='rx']/class[@name='Observable']/method[@name='amb' and count(parameter)=2 and parameter[1][@type='rx.Observable&lt;? extends T&gt;'] and parameter[2][@type='rx.Observable&lt;? extends T&gt;']]"
+		[global::Android.Runtime.Register ("amb", "(Lrx/Observable;Lrx/Observable;)Lrx/Observable;", "")]
+		[global::Java.Interop.JavaTypeParameters (new string[]{"T"})]
+		public static unsafe global::RX.Observable Amb (global::RX.Observable o1, global::RX.Observable o2)
+		{
+			// Each overload from two to nine sources has its own JNI signature. Java resolves
+			// these overloads by exact signature, so the number of parameters in each id must
+			// equal the number of arguments built below.
+			const string __id = "amb.(Lrx/Observable;Lrx/Observable;)Lrx/Observable;";
+			try {
+				// Two slots are used, and source order is kept from o1 to o2.
+				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+				__args [0] = new JniArgumentValue ((o1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) o1).Handle);
+				__args [1] = new JniArgumentValue ((o2 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) o2).Handle);
+				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
+				var __result = global::Java.Lang.Object.GetObject<global::RX.Observable> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return __result;
+			} finally {
+				// Every object argument gets its own KeepAlive, because each one is only
+				// referenced by its raw handle during the call.
+				global::System.GC.KeepAlive (o1);
+				global::System.GC.KeepAlive (o2);
+			}
+		}
 
-        [Register ("distinctUntilChanged", "(Lrx/functions/Func1;)Lrx/Observable;", "")]
-        [global::Java.Interop.JavaTypeParametersAttribute (new string [] { "U" })]
-        public unsafe Observable DistinctUntilChanged (global::RX.Functions.IFunc1 keySelector)
-        {
-            try {
-                JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-                __args [0] = new JniArgumentValue ((keySelector == null) ? IntPtr.Zero : ((global::Java.Lang.Object) keySelector).Handle);
-                var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("distinctUntilChanged.(Lrx/functions/Func1;)Lrx/Observable;", this, __args);
-                return global::Java.Lang.Object.GetObject<Observable> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-            } finally {
-                global::System.GC.KeepAlive (keySelector);
-            }
-        }
+		// Metadata.xml XPath method reference: path="/api/package[@name='rx']/class[@name='Observable']/method[@name='amb' and count(parameter)=3 and parameter[1][@type='rx.Observable&lt;? extends T&gt;'] and parameter[2][@type='rx.Observable&lt;? extends T&gt;'] and parameter[3][@type='rx.Observable&lt;? extends T&gt;']]"
+		[global::Android.Runtime.Register ("amb", "(Lrx/Observable;Lrx/Observable;Lrx/Observable;)Lrx/Observable;", "")]
+		[global::Java.Interop.JavaTypeParameters (new string[]{"T"})]
+		public static unsafe global::RX.Observable Amb (global::RX.Observable o1, global::RX.Observable o2, global::RX.Observable o3)
+		{
+			// Three sources map to three Observable slots in the signature.
+			const string __id = "amb.(Lrx/Observable;Lrx/Observable;Lrx/Observable;)Lrx/Observable;";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [3];
+				__args [0] = new JniArgumentValue ((o1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) o1).Handle);
+				__args [1] = new JniArgumentValue ((o2 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) o2).Handle);
+				__args [2] = new JniArgumentValue ((o3 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) o3).Handle);
+				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
+				var __result = global::Java.Lang.Object.GetObject<global::RX.Observable> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return __result;
+			} finally {
+				global::System.GC.KeepAlive (o1);
+				global::System.GC.KeepAlive (o2);
+				global::System.GC.KeepAlive (o3);
+			}
+		}
 
-        /// <summary>
-        /// Func2 selects the comparator overload. The C# overload is chosen by the static argument
-        /// type, so passing an object typed as IFunc1 picks the key-selector overload instead.
-        /// </summary>
-        [Register ("distinctUntilChanged", "(Lrx/functions/Func2;)Lrx/Observable;", "")]
-        public unsafe Observable DistinctUntilChanged (global::RX.Functions.IFunc2 comparator)
-        {
-            try {
-                JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-                __args [0] = new JniArgumentValue ((comparator == null) ? IntPtr.Zero : ((global::Java.Lang.Object) comparator).Handle);
-                var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("distinctUntilChanged.(Lrx/functions/Func2;)Lrx/Observable;", this, __args);
-                return global::Java.Lang.Object.GetObject<Observable> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-            } finally {
-                global::System.GC.KeepAlive (comparator);
-            }
-        }
-        
-        /// <summary>
-        /// The returned Observable is a new wrapper. This instance is not changed, so the result
-        /// must be used or the action is never attached.
-        /// </summary>
-        [Register ("doAfterTerminate", "(Lrx/functions/Action0;)Lrx/Observable;", "")]
-        public unsafe Observable DoAfterTerminate (global::RX.Functions.IAction0 action)
-        {
-            try {
-                JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-                __args [0] = new JniArgumentValue ((action == null) ? IntPtr.Zero : ((global::Java.Lang.Object) action).Handle);
-                var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("doAfterTerminate.(Lrx/functions/Action0;)Lrx/Observable;", this, __args);
-                return global::Java.Lang.Object.GetObject<Observable> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-            } finally {
-                global::System.GC.KeepAlive (action);
-            }
-        }
-        
-        /// <summary>
-        /// As with the other do-operators, the callback object stays referenced by Java after this
-        /// call returns. Its managed peer is kept alive here only for the call itself.
-        /// </summary>
-        [Register ("doOnCompleted", "(Lrx/functions/Action0;)Lrx/Observable;", "")]
-        public unsafe Observable DoOnCompleted (global::RX.Functions.IAction0 onCompleted)
-        {
-            try {
-                JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-                __args [0] = new JniArgumentValue ((onCompleted == null) ? IntPtr.Zero : ((global::Java.Lang.Object) onCompleted).Handle);
-                var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("doOnCompleted.(Lrx/functions/Action0;)Lrx/Observable;", this, __args);
-                return global::Java.Lang.Object.GetObject<Observable> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-            } finally {
-                global::System.GC.KeepAlive (onCompleted);
-            }
-        }
-        
-        /// <summary>
-        /// Action1 here selects the notification overload. It is the argument's static type, not
-        /// its runtime type, that decides which Java method is bound.
-        /// </summary>
-        [Register ("doOnEach", "(Lrx/functions/Action1;)Lrx/Observable;", "")]
-        public unsafe Observable DoOnEach (global::RX.Functions.IAction1 onNotification)
-        {
-            try {
-                JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-                __args [0] = new JniArgumentValue ((onNotification == null) ? IntPtr.Zero : ((global::Java.Lang.Object) onNotification).Handle);
-                var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("doOnEach.(Lrx/functions/Action1;)Lrx/Observable;", this, __args);
-                return global::Java.Lang.Object.GetObject<Observable> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-            } finally {
-                global::System.GC.KeepAlive (onNotification);
-            }
-        }
+		// Metadata.xml XPath method reference: path="/api/package[@name='rx']/class[@name='Observable']/method[@name='amb' and count(parameter)=4 and parameter[1][@type='rx.Observable&lt;? extends T&gt;'] and parameter[2][@type='rx.Observable&lt;? extends T&gt;'] and parameter[3][@type='rx.Observable&lt;? extends T&gt;'] and parameter[4][@type='rx.Observable&lt;? extends T&gt;']]"
+		[global::Android.Runtime.Register ("amb", "(Lrx/Observable;Lrx/Observable;Lrx/Observable;Lrx/Observable;)Lrx/Observable;", "")]
+		[global::Java.Interop.JavaTypeParameters (new string[]{"T"})]
+		public static unsafe global::RX.Observable Amb (global::RX.Observable o1, global::RX.Observable o2, global::RX.Observable o3, global::RX.Observable o4)
+		{
+			// Four sources map to four Observable slots in the signature.
+			const string __id = "amb.(Lrx/Observable;Lrx/Observable;Lrx/Observable;Lrx/Observable;)Lrx/Observable;";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [4];
+				__args [0] = new JniArgumentValue ((o1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) o1).Handle);
+				__args [1] = new JniArgumentValue ((o2 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) o2).Handle);
+				__args [2] = new JniArgumentValue ((o3 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) o3).Handle);
+				__args [3] = new JniArgumentValue ((o4 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) o4).Handle);
+				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
+				var __result = global::Java.Lang.Object.GetObject<global::RX.Observable> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return __result;
+			} finally {
+				global::System.GC.KeepAlive (o1);
+				global::System.GC.KeepAlive (o2);
+				global::System.GC.KeepAlive (o3);
+				global::System.GC.KeepAlive (o4);
+			}
+		}
 
-        /// <summary>
-        /// Takes an IObserver, not an action. Its signature string differs from the Action1
-        /// overload above, so the two overloads must keep distinct keys.
-        /// </summary>
-        [Register ("doOnEach", "(Lrx/Observer;)Lrx/Observable;", "")]
-        public unsafe Observable DoOnEach (global::RX.IObserver observer)
-        {
-            try {
-                JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-                __args [0] = new JniArgumentValue ((observer == null) ? IntPtr.Zero : ((global::Java.Lang.Object) observer).Handle);
-                var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("doOnEach.(Lrx/Observer;)Lrx/Observable;", this, __args);
-                return global::Java.Lang.Object.GetObject<Observable> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-            } finally {
-                global::System.GC.KeepAlive (observer);
-            }
-        }
-        
-        [Register ("doOnError", "(Lrx/functions/Action1;)Lrx/Observable;", "")]
-        public unsafe Observable DoOnError (global::RX.Functions.IAction1 onError)
-        {
-            try {
-                JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-                __args [0] = new JniArgumentValue ((onError == null) ? IntPtr.Zero : ((global::Java.Lang.Object) onError).Handle);
-                var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("doOnError.(Lrx/functions/Action1;)Lrx/Observable;", this, __args);
-                return global::Java.Lang.Object.GetObject<Observable> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-            } finally {
-                global::System.GC.KeepAlive (onError);
-            }
-        }
-        
-        [Register ("doOnNext", "(Lrx/functions/Action1;)Lrx/Observable;", "")]
-        public unsafe Observable DoOnNext (global::RX.Functions.IAction1 onNext)
-        {
-            try {
-                JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-                __args [0] = new JniArgumentValue ((onNext == null) ? IntPtr.Zero : ((global::Java.Lang.Object) onNext).Handle);
-                var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("doOnNext.(Lrx/functions/Action1;)Lrx/Observable;", this, __args);
-                return global::Java.Lang.Object.GetObject<Observable> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-            } finally {
-                global::System.GC.KeepAlive (onNext);
-            }
-        }
-        
-        /// <summary>
-        /// onRequest is handed to Java unchanged, and nothing on this side checks which values
-        /// reach it.
-        /// </summary>
-        [Register ("doOnRequest", "(Lrx/functions/Action1;)Lrx/Observable;", "")]
-        public unsafe Observable DoOnRequest (global::RX.Functions.IAction1 onRequest)
-        {
-            try {
-                JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-                __args [0] = new JniArgumentValue ((onRequest == null) ? IntPtr.Zero : ((global::Java.Lang.Object) onRequest).Handle);
-                var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("doOnRequest.(Lrx/functions/Action1;)Lrx/Observable;", this, __args);
-                return global::Java.Lang.Object.GetObject<Observable> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-            } finally {
-                global::System.GC.KeepAlive (onRequest);
-            }
-        }
-        
-        /// <summary>
-        /// The parameter name subscribe mirrors the Java parameter. It is an Action0, not a
-        /// subscription call.
-        /// </summary>
-        [Register ("doOnSubscribe", "(Lrx/functions/Action0;)Lrx/Observable;", "")]
-        public unsafe Observable DoOnSubscribe (global::RX.Functions.IAction0 subscribe)
-        {
-            try {
-                JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-                __args [0] = new JniArgumentValue ((subscribe == null) ? IntPtr.Zero : ((global::Java.Lang.Object) subscribe).Handle);
-                var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("doOnSubscribe.(Lrx/functions/Action0;)Lrx/Observable;", this, __args);
-                return global::Java.Lang.Object.GetObject<Observable> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-            } finally {
-                global::System.GC.KeepAlive (subscribe);
-            }
-        }
-        
-        [Register ("doOnTerminate", "(Lrx/functions/Action0;)Lrx/Observable;", "")]
-        public unsafe Observable DoOnTerminate (global::RX.Functions.IAction0 onTerminate)
-        {
-            try {
-                JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-                __args [0] = new JniArgumentValue ((onTerminate == null) ? IntPtr.Zero : ((global::Java.Lang.Object) onTerminate).Handle);
-                var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("doOnTerminate.(Lrx/functions/Action0;)Lrx/Observable;", this, __args);
-                return global::Java.Lang.Object.GetObject<Observable> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-            } finally {
-                global::System.GC.KeepAlive (onTerminate);
-            }
-        }
-        
-        /// <summary>
-        /// Same pattern as DoOnSubscribe. The callback's handle is read now, so a disposed wrapper
-        /// fails at this point and not later.
-        /// </summary>
-        [Register ("doOnUnsubscribe", "(Lrx/functions/Action0;)Lrx/Observable;", "")]
-        public unsafe Observable DoOnUnsubscribe (global::RX.Functions.IAction0 unsubscribe)
-        {
-            try {
-                JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-                __args [0] = new JniArgumentValue ((unsubscribe == null) ? IntPtr.Zero : ((global::Java.Lang.Object) unsubscribe).Handle);
-                var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("doOnUnsubscribe.(Lrx/functions/Action0;)Lrx/Observable;", this, __args);
-                return global::Java.Lang.Object.GetObject<Observable> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-            } finally {
-                global::System.GC.KeepAlive (unsubscribe);
-            }
-        }
-        
-        [Register ("elementAt", "(I)Lrx/Observable;", "")]
-        public unsafe Observable ElementAt (int index)
-        {
-            try {
-                JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-                // A value type is copied into the argument slot, so there is nothing to keep
-                // alive, and the finally block stays empty.
-                __args [0] = new JniArgumentValue (index);
-                var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("elementAt.(I)Lrx/Observable;", this, __args);
-                return global::Java.Lang.Object.GetObject<Observable> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-            } finally {
-            }
-        }
+		// Metadata.xml XPath method reference: path="/api/package[@name='rx']/class[@name='Observable']/method[@name='amb' and count(parameter)=5 and parameter[1][@type='rx.Observable&lt;? extends T&gt;'] and parameter[2][@type='rx.Observable&lt;? extends T&gt;'] and parameter[3][@type='rx.Observable&lt;? extends T&gt;'] and parameter[4][@type='rx.Observable&lt;? extends T&gt;'] and parameter[5][@type='rx.Observable&lt;? extends T&gt;']]"
+		[global::Android.Runtime.Register ("amb", "(Lrx/Observable;Lrx/Observable;Lrx/Observable;Lrx/Observable;Lrx/Observable;)Lrx/Observable;", "")]
+		[global::Java.Interop.JavaTypeParameters (new string[]{"T"})]
+		public static unsafe global::RX.Observable Amb (global::RX.Observable o1, global::RX.Observable o2, global::RX.Observable o3, global::RX.Observable o4, global::RX.Observable o5)
+		{
+			// Five sources map to five Observable slots in the signature.
+			const string __id = "amb.(Lrx/Observable;Lrx/Observable;Lrx/Observable;Lrx/Observable;Lrx/Observable;)Lrx/Observable;";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [5];
+				__args [0] = new JniArgumentValue ((o1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) o1).Handle);
+				__args [1] = new JniArgumentValue ((o2 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) o2).Handle);
+				__args [2] = new JniArgumentValue ((o3 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) o3).Handle);
+				__args [3] = new JniArgumentValue ((o4 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) o4).Handle);
+				__args [4] = new JniArgumentValue ((o5 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) o5).Handle);
+				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
+				var __result = global::Java.Lang.Object.GetObject<global::RX.Observable> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return __result;
+			} finally {
+				global::System.GC.KeepAlive (o1);
+				global::System.GC.KeepAlive (o2);
+				global::System.GC.KeepAlive (o3);
+				global::System.GC.KeepAlive (o4);
+				global::System.GC.KeepAlive (o5);
+			}
+		}
 
-    }
+		// Metadata.xml XPath method reference: path="/api/package[@name='rx']/class[@name='Observable']/method[@name='amb' and count(parameter)=6 and parameter[1][@type='rx.Observable&lt;? extends T&gt;'] and parameter[2][@type='rx.Observable&lt;? extends T&gt;'] and parameter[3][@type='rx.Observable&lt;? extends T&gt;'] and parameter[4][@type='rx.Observable&lt;? extends T&gt;'] and parameter[5][@type='rx.Observable&lt;? extends T&gt;'] and parameter[6][@type='rx.Observable&lt;? extends T&gt;']]"
+		[global::Android.Runtime.Register ("amb", "(Lrx/Observable;Lrx/Observable;Lrx/Observable;Lrx/Observable;Lrx/Observable;Lrx/Observable;)Lrx/Observable;", "")]
+		[global::Java.Interop.JavaTypeParameters (new string[]{"T"})]
+		public static unsafe global::RX.Observable Amb (global::RX.Observable o1, global::RX.Observable o2, global::RX.Observable o3, global::RX.Observable o4, global::RX.Observable o5, global::RX.Observable o6)
+		{
+			// Six sources map to six Observable slots in the signature.
+			const string __id = "amb.(Lrx/Observable;Lrx/Observable;Lrx/Observable;Lrx/Observable;Lrx/Observable;Lrx/Observable;)Lrx/Observable;";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [6];
+				__args [0] = new JniArgumentValue ((o1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) o1).Handle);
+				__args [1] = new JniArgumentValue ((o2 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) o2).Handle);
+				__args [2] = new JniArgumentValue ((o3 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) o3).Handle);
+				__args [3] = new JniArgumentValue ((o4 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) o4).Handle);
+				__args [4] = new JniArgumentValue ((o5 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) o5).Handle);
+				__args [5] = new JniArgumentValue ((o6 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) o6).Handle);
+				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
+				var __result = global::Java.Lang.Object.GetObject<global::RX.Observable> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return __result;
+			} finally {
+				global::System.GC.KeepAlive (o1);
+				global::System.GC.KeepAlive (o2);
+				global::System.GC.KeepAlive (o3);
+				global::System.GC.KeepAlive (o4);
+				global::System.GC.KeepAlive (o5);
+				global::System.GC.KeepAlive (o6);
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='rx']/class[@name='Observable']/method[@name='amb' and count(parameter)=7 and parameter[1][@type='rx.Observable&lt;? extends T&gt;'] and parameter[2][@type='rx.Observable&lt;? extends T&gt;'] and parameter[3][@type='rx.Observable&lt;? extends T&gt;'] and parameter[4][@type='rx.Observable&lt;? extends T&gt;'] and parameter[5][@type='rx.Observable&lt;? extends T&gt;'] and parameter[6][@type='rx.Observable&lt;? extends T&gt;'] and parameter[7][@type='rx.Observable&lt;? extends T&gt;']]"
+		[global::Android.Runtime.Register ("amb", "(Lrx/Observable;Lrx/Observable;Lrx/Observable;Lrx/Observable;Lrx/Observable;Lrx/Observable;Lrx/Observable;)Lrx/Observable;", "")]
+		[global::Java.Interop.JavaTypeParameters (new string[]{"T"})]
+		public static unsafe global::RX.Observable Amb (global::RX.Observable o1, global::RX.Observable o2, global::RX.Observable o3, global::RX.Observable o4, global::RX.Observable o5, global::RX.Observable o6, global::RX.Observable o7)
+		{
+			// Seven sources map to seven Observable slots in the signature.
+			const string __id = "amb.(Lrx/Observable;Lrx/Observable;Lrx/Observable;Lrx/Observable;Lrx/Observable;Lrx/Observable;Lrx/Observable;)Lrx/Observable;";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [7];
+				__args [0] = new JniArgumentValue ((o1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) o1).Handle);
+				__args [1] = new JniArgumentValue ((o2 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) o2).Handle);
+				__args [2] = new JniArgumentValue ((o3 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) o3).Handle);
+				__args [3] = new JniArgumentValue ((o4 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) o4).Handle);
+				__args [4] = new JniArgumentValue ((o5 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) o5).Handle);
+				__args [5] = new JniArgumentValue ((o6 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) o6).Handle);
+				__args [6] = new JniArgumentValue ((o7 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) o7).Handle);
+				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
+				var __result = global::Java.Lang.Object.GetObject<global::RX.Observable> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return __result;
+			} finally {
+				global::System.GC.KeepAlive (o1);
+				global::System.GC.KeepAlive (o2);
+				global::System.GC.KeepAlive (o3);
+				global::System.GC.KeepAlive (o4);
+				global::System.GC.KeepAlive (o5);
+				global::System.GC.KeepAlive (o6);
+				global::System.GC.KeepAlive (o7);
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='rx']/class[@name='Observable']/method[@name='amb' and count(parameter)=8 and parameter[1][@type='rx.Observable&lt;? extends T&gt;'] and parameter[2][@type='rx.Observable&lt;? extends T&gt;'] and parameter[3][@type='rx.Observable&lt;? extends T&gt;'] and parameter[4][@type='rx.Observable&lt;? extends T&gt;'] and parameter[5][@type='rx.Observable&lt;? extends T&gt;'] and parameter[6][@type='rx.Observable&lt;? extends T&gt;'] and parameter[7][@type='rx.Observable&lt;? extends T&gt;'] and parameter[8][@type='rx.Observable&lt;? extends T&gt;']]"
+		[global::Android.Runtime.Register ("amb", "(Lrx/Observable;Lrx/Observable;Lrx/Observable;Lrx/Observable;Lrx/Observable;Lrx/Observable;Lrx/Observable;Lrx/Observable;)Lrx/Observable;", "")]
+		[global::Java.Interop.JavaTypeParameters (new string[]{"T"})]
+		public static unsafe global::RX.Observable Amb (global::RX.Observable o1, global::RX.Observable o2, global::RX.Observable o3, global::RX.Observable o4, global::RX.Observable o5, global::RX.Observable o6, global::RX.Observable o7, global::RX.Observable o8)
+		{
+			// Eight sources map to eight Observable slots in the signature.
+			const string __id = "amb.(Lrx/Observable;Lrx/Observable;Lrx/Observable;Lrx/Observable;Lrx/Observable;Lrx/Observable;Lrx/Observable;Lrx/Observable;)Lrx/Observable;";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [8];
+				__args [0] = new JniArgumentValue ((o1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) o1).Handle);
+				__args [1] = new JniArgumentValue ((o2 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) o2).Handle);
+				__args [2] = new JniArgumentValue ((o3 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) o3).Handle);
+				__args [3] = new JniArgumentValue ((o4 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) o4).Handle);
+				__args [4] = new JniArgumentValue ((o5 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) o5).Handle);
+				__args [5] = new JniArgumentValue ((o6 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) o6).Handle);
+				__args [6] = new JniArgumentValue ((o7 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) o7).Handle);
+				__args [7] = new JniArgumentValue ((o8 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) o8).Handle);
+				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
+				var __result = global::Java.Lang.Object.GetObject<global::RX.Observable> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return __result;
+			} finally {
+				global::System.GC.KeepAlive (o1);
+				global::System.GC.KeepAlive (o2);
+				global::System.GC.KeepAlive (o3);
+				global::System.GC.KeepAlive (o4);
+				global::System.GC.KeepAlive (o5);
+				global::System.GC.KeepAlive (o6);
+				global::System.GC.KeepAlive (o7);
+				global::System.GC.KeepAlive (o8);
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='rx']/class[@name='Observable']/method[@name='amb' and count(parameter)=9 and parameter[1][@type='rx.Observable&lt;? extends T&gt;'] and parameter[2][@type='rx.Observable&lt;? extends T&gt;'] and parameter[3][@type='rx.Observable&lt;? extends T&gt;'] and parameter[4][@type='rx.Observable&lt;? extends T&gt;'] and parameter[5][@type='rx.Observable&lt;? extends T&gt;'] and parameter[6][@type='rx.Observable&lt;? extends T&gt;'] and parameter[7][@type='rx.Observable&lt;? extends T&gt;'] and parameter[8][@type='rx.Observable&lt;? extends T&gt;'] and parameter[9][@type='rx.Observable&lt;? extends T&gt;']]"
+		[global::Android.Runtime.Register ("amb", "(Lrx/Observable;Lrx/Observable;Lrx/Observable;Lrx/Observable;Lrx/Observable;Lrx/Observable;Lrx/Observable;Lrx/Observable;Lrx/Observable;)Lrx/Observable;", "")]
+		[global::Java.Interop.JavaTypeParameters (new string[]{"T"})]
+		public static unsafe global::RX.Observable Amb (global::RX.Observable o1, global::RX.Observable o2, global::RX.Observable o3, global::RX.Observable o4, global::RX.Observable o5, global::RX.Observable o6, global::RX.Observable o7, global::RX.Observable o8, global::RX.Observable o9)
+		{
+			// Nine sources is the largest fixed overload. Racing more streams than this goes
+			// through the Iterable overload instead.
+			const string __id = "amb.(Lrx/Observable;Lrx/Observable;Lrx/Observable;Lrx/Observable;Lrx/Observable;Lrx/Observable;Lrx/Observable;Lrx/Observable;Lrx/Observable;)Lrx/Observable;";
+			try {
+				// Nine slots are used, one for each source from o1 to o9.
+				JniArgumentValue* __args = stackalloc JniArgumentValue [9];
+				__args [0] = new JniArgumentValue ((o1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) o1).Handle);
+				__args [1] = new JniArgumentValue ((o2 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) o2).Handle);
+				__args [2] = new JniArgumentValue ((o3 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) o3).Handle);
+				__args [3] = new JniArgumentValue ((o4 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) o4).Handle);
+				__args [4] = new JniArgumentValue ((o5 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) o5).Handle);
+				__args [5] = new JniArgumentValue ((o6 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) o6).Handle);
+				__args [6] = new JniArgumentValue ((o7 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) o7).Handle);
+				__args [7] = new JniArgumentValue ((o8 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) o8).Handle);
+				__args [8] = new JniArgumentValue ((o9 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) o9).Handle);
+				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
+				var __result = global::Java.Lang.Object.GetObject<global::RX.Observable> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return __result;
+			} finally {
+				global::System.GC.KeepAlive (o1);
+				global::System.GC.KeepAlive (o2);
+				global::System.GC.KeepAlive (o3);
+				global::System.GC.KeepAlive (o4);
+				global::System.GC.KeepAlive (o5);
+				global::System.GC.KeepAlive (o6);
+				global::System.GC.KeepAlive (o7);
+				global::System.GC.KeepAlive (o8);
+				global::System.GC.KeepAlive (o9);
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='rx']/class[@name='Observable']/method[@name='ambWith' and count(parameter)=1 and parameter[1][@type='rx.Observable&lt;? extends T&gt;']]"
+		[global::Android.Runtime.Register ("ambWith", "(Lrx/Observable;)Lrx/Observable;", "")]
+		public unsafe global::RX.Observable AmbWith (global::RX.Observable t1)
+		{
+			// Unlike the static Amb overloads, this call races this instance against t1, so this
+			// is passed as the receiver.
+			const string __id = "ambWith.(Lrx/Observable;)Lrx/Observable;";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue ((t1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) t1).Handle);
+				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
+				var __result = global::Java.Lang.Object.GetObject<global::RX.Observable> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return __result;
+			} finally {
+				global::System.GC.KeepAlive (t1);
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='rx']/class[@name='Observable']/method[@name='asObservable' and count(parameter)=0]"
+		[global::Android.Runtime.Register ("asObservable", "()Lrx/Observable;", "")]
+		public unsafe global::RX.Observable AsObservable ()
+		{
+			const string __id = "asObservable.()Lrx/Observable;";
+			try {
+				// The method takes no Java parameters, so a null argument block is passed instead
+				// of an empty one.
+				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
+				var __result = global::Java.Lang.Object.GetObject<global::RX.Observable> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				// The finally block is empty because there are no reference arguments that need to
+				// be kept alive.
+				return __result;
+			} finally {
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='rx']/class[@name='Observable']/method[@name='buffer' and count(parameter)=1 and parameter[1][@type='int']]"
+		[global::Android.Runtime.Register ("buffer", "(I)Lrx/Observable;", "")]
+		public unsafe global::RX.Observable Buffer (int count)
+		{
+			const string __id = "buffer.(I)Lrx/Observable;";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				// The count value is passed to Java unchanged as a JNI int. No range check is made
+				// here, so zero or negative values are left to Java.
+				__args [0] = new JniArgumentValue (count);
+				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
+				var __result = global::Java.Lang.Object.GetObject<global::RX.Observable> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				// Primitive arguments need no KeepAlive, because no managed object stands behind
+				// them.
+				return __result;
+			} finally {
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='rx']/class[@name='Observable']/method[@name='buffer' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='int']]"
+		[global::Android.Runtime.Register ("buffer", "(II)Lrx/Observable;", "")]
+		public unsafe global::RX.Observable Buffer (int count, int skip)
+		{
+			const string __id = "buffer.(II)Lrx/Observable;";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+				// Slot order follows the signature (II), so count goes first and skip second.
+				// Swapping them would still call the method but change its meaning.
+				__args [0] = new JniArgumentValue (count);
+				__args [1] = new JniArgumentValue (skip);
+				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
+				var __result = global::Java.Lang.Object.GetObject<global::RX.Observable> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return __result;
+			} finally {
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='rx']/class[@name='Observable']/method[@name='buffer' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='java.util.concurrent.TimeUnit']]"
+		[global::Android.Runtime.Register ("buffer", "(JLjava/util/concurrent/TimeUnit;)Lrx/Observable;", "")]
+		public unsafe global::RX.Observable Buffer (long timespan, global::Java.Util.Concurrent.TimeUnit unit)
+		{
+			// J is the JNI code for long. The C# long is the same 64-bit size, so timespan is
+			// passed through without narrowing.
+			const string __id = "buffer.(JLjava/util/concurrent/TimeUnit;)Lrx/Observable;";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+				__args [0] = new JniArgumentValue (timespan);
+				// A null unit is sent to Java as null and is not rejected here.
+				__args [1] = new JniArgumentValue ((unit == null) ? IntPtr.Zero : ((global::Java.Lang.Object) unit).Handle);
+				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
+				var __result = global::Java.Lang.Object.GetObject<global::RX.Observable> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return __result;
+			} finally {
+				global::System.GC.KeepAlive (unit);
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='rx']/class[@name='Observable']/method[@name='buffer' and count(parameter)=3 and parameter[1][@type='long'] and parameter[2][@type='java.util.concurrent.TimeUnit'] and parameter[3][@type='int']]"
+		[global::Android.Runtime.Register ("buffer", "(JLjava/util/concurrent/TimeUnit;I)Lrx/Observable;", "")]
+		public unsafe global::RX.Observable Buffer (long timespan, global::Java.Util.Concurrent.TimeUnit unit, int count)
+		{
+			// The parameter order timespan, unit, count must match the signature
+			// (JLjava/util/concurrent/TimeUnit;I).
+			const string __id = "buffer.(JLjava/util/concurrent/TimeUnit;I)Lrx/Observable;";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [3];
+				__args [0] = new JniArgumentValue (timespan);
+				__args [1] = new JniArgumentValue ((unit == null) ? IntPtr.Zero : ((global::Java.Lang.Object) unit).Handle);
+				__args [2] = new JniArgumentValue (count);
+				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
+				var __result = global::Java.Lang.Object.GetObject<global::RX.Observable> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return __result;
+			} finally {
+				global::System.GC.KeepAlive (unit);
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='rx']/class[@name='Observable']/method[@name='buffer' and count(parameter)=4 and parameter[1][@type='long'] and parameter[2][@type='java.util.concurrent.TimeUnit'] and parameter[3][@type='int'] and parameter[4][@type='rx.Scheduler']]"
+		[global::Android.Runtime.Register ("buffer", "(JLjava/util/concurrent/TimeUnit;ILrx/Scheduler;)Lrx/Observable;", "")]
+		public unsafe global::RX.Observable Buffer (long timespan, global::Java.Util.Concurrent.TimeUnit unit, int count, global::RX.Scheduler scheduler)
+		{
+			// This overload adds a Scheduler after count. Both object arguments, unit and
+			// scheduler, need KeepAlive below.
+			const string __id = "buffer.(JLjava/util/concurrent/TimeUnit;ILrx/Scheduler;)Lrx/Observable;";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [4];
+				__args [0] = new JniArgumentValue (timespan);
+				__args [1] = new JniArgumentValue ((unit == null) ? IntPtr.Zero : ((global::Java.Lang.Object) unit).Handle);
+				__args [2] = new JniArgumentValue (count);
+				// A null scheduler is sent to Java as null. No default scheduler is filled in on
+				// the managed side.
+				__args [3] = new JniArgumentValue ((scheduler == null) ? IntPtr.Zero : ((global::Java.Lang.Object) scheduler).Handle);
+				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
+				var __result = global::Java.Lang.Object.GetObject<global::RX.Observable> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return __result;
+			} finally {
+				global::System.GC.KeepAlive (unit);
+				global::System.GC.KeepAlive (scheduler);
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='rx']/class[@name='Observable']/method[@name='buffer' and count(parameter)=3 and parameter[1][@type='long'] and parameter[2][@type='java.util.concurrent.TimeUnit'] and parameter[3][@type='rx.Scheduler']]"
+		[global::Android.Runtime.Register ("buffer", "(JLjava/util/concurrent/TimeUnit;Lrx/Scheduler;)Lrx/Observable;", "")]
+		public unsafe global::RX.Observable Buffer (long timespan, global::Java.Util.Concurrent.TimeUnit unit, global::RX.Scheduler scheduler)
+		{
+			// This overload has no count, so the scheduler is the third argument.
+			const string __id = "buffer.(JLjava/util/concurrent/TimeUnit;Lrx/Scheduler;)Lrx/Observable;";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [3];
+				__args [0] = new JniArgumentValue (timespan);
+				__args [1] = new JniArgumentValue ((unit == null) ? IntPtr.Zero : ((global::Java.Lang.Object) unit).Handle);
+				__args [2] = new JniArgumentValue ((scheduler == null) ? IntPtr.Zero : ((global::Java.Lang.Object) scheduler).Handle);
+				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
+				var __result = global::Java.Lang.Object.GetObject<global::RX.Observable> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return __result;
+			} finally {
+				global::System.GC.KeepAlive (unit);
+				global::System.GC.KeepAlive (scheduler);
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='rx']/class[@name='Observable']/method[@name='buffer' and count(parameter)=3 and parameter[1][@type='long'] and parameter[2][@type='long'] and parameter[3][@type='java.util.concurrent.TimeUnit']]"
+		[global::Android.Runtime.Register ("buffer", "(JJLjava/util/concurrent/TimeUnit;)Lrx/Observable;", "")]
+		public unsafe global::RX.Observable Buffer (long timespan, long timeshift, global::Java.Util.Concurrent.TimeUnit unit)
+		{
+			// The two longs are told apart only by position: timespan goes first and timeshift
+			// second, matching JJ in the signature.
+			const string __id = "buffer.(JJLjava/util/concurrent/TimeUnit;)Lrx/Observable;";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [3];
+				__args [0] = new JniArgumentValue (timespan);
+				__args [1] = new JniArgumentValue (timeshift);
+				__args [2] = new JniArgumentValue ((unit == null) ? IntPtr.Zero : ((global::Java.Lang.Object) unit).Handle);
+				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
+				var __result = global::Java.Lang.Object.GetObject<global::RX.Observable> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return __result;
+			} finally {
+				global::System.GC.KeepAlive (unit);
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='rx']/class[@name='Observable']/method[@name='buffer' and count(parameter)=4 and parameter[1][@type='long'] and parameter[2][@type='long'] and parameter[3][@type='java.util.concurrent.TimeUnit'] and parameter[4][@type='rx.Scheduler']]"
+		[global::Android.Runtime.Register ("buffer", "(JJLjava/util/concurrent/TimeUnit;Lrx/Scheduler;)Lrx/Observable;", "")]
+		public unsafe global::RX.Observable Buffer (long timespan, long timeshift, global::Java.Util.Concurrent.TimeUnit unit, global::RX.Scheduler scheduler)
+		{
+			// This overload takes timespan, timeshift, unit and scheduler, in the order of the
+			// signature.
+			const string __id = "buffer.(JJLjava/util/concurrent/TimeUnit;Lrx/Scheduler;)Lrx/Observable;";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [4];
+				__args [0] = new JniArgumentValue (timespan);
+				__args [1] = new JniArgumentValue (timeshift);
+				__args [2] = new JniArgumentValue ((unit == null) ? IntPtr.Zero : ((global::Java.Lang.Object) unit).Handle);
+				__args [3] = new JniArgumentValue ((scheduler == null) ? IntPtr.Zero : ((global::Java.Lang.Object) scheduler).Handle);
+				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
+				var __result = global::Java.Lang.Object.GetObject<global::RX.Observable> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return __result;
+			} finally {
+				global::System.GC.KeepAlive (unit);
+				global::System.GC.KeepAlive (scheduler);
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='rx']/class[@name='Observable']/method[@name='buffer' and count(parameter)=1 and parameter[1][@type='rx.functions.Func0&lt;? extends rx.Observable&lt;TClosing&gt;&gt;']]"
+		[global::Android.Runtime.Register ("buffer", "(Lrx/functions/Func0;)Lrx/Observable;", "")]
+		[global::Java.Interop.JavaTypeParameters (new string[]{"TClosing"})]
+		public unsafe global::RX.Observable Buffer (global::RX.Functions.IFunc0 bufferClosingSelector)
+		{
+			// The selector is passed as an untyped Func0 handle. The TClosing type named in the
+			// attribute is not checked on the managed side.
+			const string __id = "buffer.(Lrx/functions/Func0;)Lrx/Observable;";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue ((bufferClosingSelector == null) ? IntPtr.Zero : ((global::Java.Lang.Object) bufferClosingSelector).Handle);
+				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
+				var __result = global::Java.Lang.Object.GetObject<global::RX.Observable> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return __result;
+			} finally {
+				global::System.GC.KeepAlive (bufferClosingSelector);
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='rx']/class[@name='Observable']/method[@name='buffer' and count(parameter)=2 and parameter[1][@type='rx.Observable&lt;? extends TOpening&gt;'] and parameter[2][@type='rx.functions.Func1&lt;? super TOpening, ? extends rx.Observable&lt;? extends TClosing&gt;&gt;']]"
+		[global::Android.Runtime.Register ("buffer", "(Lrx/Observable;Lrx/functions/Func1;)Lrx/Observable;", "")]
+		[global::Java.Interop.JavaTypeParameters (new string[]{"TOpening", "TClosing"})]
+		public unsafe global::RX.Observable Buffer (global::RX.Observable bufferOpenings, global::RX.Functions.IFunc1 bufferClosingSelector)
+		{
+			// bufferOpenings is the first argument and the closing selector the second. Both are
+			// only referenced by handle during the call.
+			const string __id = "buffer.(Lrx/Observable;Lrx/functions/Func1;)Lrx/Observable;";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+				__args [0] = new JniArgumentValue ((bufferOpenings == null) ? IntPtr.Zero : ((global::Java.Lang.Object) bufferOpenings).Handle);
+				__args [1] = new JniArgumentValue ((bufferClosingSelector == null) ? IntPtr.Zero : ((global::Java.Lang.Object) bufferClosingSelector).Handle);
+				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
+				var __result = global::Java.Lang.Object.GetObject<global::RX.Observable> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return __result;
+			} finally {
+				global::System.GC.KeepAlive (bufferOpenings);
+				global::System.GC.KeepAlive (bufferClosingSelector);
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='rx']/class[@name='Observable']/method[@name='buffer' and count(parameter)=1 and parameter[1][@type='rx.Observable&lt;? extends B&gt;']]"
+		[global::Android.Runtime.Register ("buffer", "(Lrx/Observable;)Lrx/Observable;", "")]
+		[global::Java.Interop.JavaTypeParameters (new string[]{"B"})]
+		public unsafe global::RX.Observable Buffer (global::RX.Observable boundary)
+		{
+			// This overload takes a single Observable, so its signature differs from the
+			// one-parameter Func0 and int overloads only in the argument type.
+			const string __id = "buffer.(Lrx/Observable;)Lrx/Observable;";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue ((boundary == null) ? IntPtr.Zero : ((global::Java.Lang.Object) boundary).Handle);
+				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
+				var __result = global::Java.Lang.Object.GetObject<global::RX.Observable> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return __result;
+			} finally {
+				global::System.GC.KeepAlive (boundary);
+			}
+		}
+	}
 }
