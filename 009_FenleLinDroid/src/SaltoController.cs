@@ -17,14 +17,14 @@ namespace FenleLin.Droid
         private static SaltoController instance;
         public static SaltoController Instance => instance ??= new SaltoController();
         /// <summary>
-        /// Set by JsBridge before each OpenLook: the outcome is also shown as a toast.
+        /// Set by JsBridge before each OpenLock: the outcome is also shown as a toast.
         /// </summary>
         public static bool ShowToast;
 
         private readonly IJustinBleFacade justinBle = new JustinBle(Android.App.Application.Context);
         private string clientID;
 
-        public void OpenLook(string clientID)
+        public void OpenLock(string clientID)
         {
             this.clientID = clientID;
             // CallWS returns "-1" when the request fails and "" when no WSUrl is saved.

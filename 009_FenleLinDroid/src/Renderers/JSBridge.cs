@@ -137,7 +137,7 @@ namespace FenleLin.Droid.Renderers
                     ((MainActivity)MainActivity.FormsContext).CheckBluetooth();
                     string clientID = data.Split('@')[1];
                     SaltoController.ShowToast = (data.Split('@').Length > 2 ? true : false);
-                    SaltoController.Instance.OpenLook(clientID);
+                    SaltoController.Instance.OpenLock(clientID);
                 }
                 else if (data.Contains("SaveWSUrl"))
                 {
