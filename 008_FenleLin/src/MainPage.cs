@@ -179,9 +179,9 @@ namespace FenleLin
                         AppVersion = AppInfo.VersionString,
                         AppBuild = AppInfo.BuildString
                     };
-                    string myVal = JsonConvert.SerializeObject(info);
-                    myVal = myVal.Replace("\\", "\\\\").Replace("'", "\\'");
-                    jsFunc = "SA.NativeApp.DeviceInfo('" + myVal + "');";
+                    string infoJson = JsonConvert.SerializeObject(info);
+                    infoJson = infoJson.Replace("\\", "\\\\").Replace("'", "\\'");
+                    jsFunc = "SA.NativeApp.DeviceInfo('" + infoJson + "');";
                 }
                 else if (data.Contains("NotificationReceived"))
                 {
