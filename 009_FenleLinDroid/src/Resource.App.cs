@@ -1,5 +1,5 @@
 namespace FenleLin.Droid {
-	// Ids of the layouts shipped beside the first commit's (Resources/layout) that MainActivity uses;
+	// Ids of the layouts in Resources/layout that MainActivity uses;
 	// the ids already in Resource.Designer.cs keep their values.
 	public partial class Resource {
 		
