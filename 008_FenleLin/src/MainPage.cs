@@ -157,9 +157,8 @@ namespace FenleLin
                             await OpenBrowser(new Uri(data.Split('@')[1]));
                         });
                     }
-                    catch (Exception ex)
+                    catch (Exception)
                     {
-                        string str = ex.Message;
                     }
 
                 }

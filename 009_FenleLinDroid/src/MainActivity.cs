@@ -232,7 +232,7 @@ namespace FenleLin.Droid
                     FormsContext.StartActivity(new Intent(Android.Provider.Settings.ActionLocationSourceSettings));
                 });
 
-            var alert = builder.Show();
+            builder.Show();
         }
         //Above add for bluetooth permission and location
     }

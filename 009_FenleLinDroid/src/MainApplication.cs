@@ -44,7 +44,7 @@ namespace FenleLin.Droid
 
             // A named instance is separate from the default FirebaseApp and must be looked up by
             // this same name.
-            var firebaseApp = FirebaseApp.InitializeApp(this, Options, "QuaraFen");
+            FirebaseApp.InitializeApp(this, Options, "QuaraFen");
 
             try
             {
