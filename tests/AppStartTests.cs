@@ -3,7 +3,7 @@ using Xunit;
 
 namespace FenleLin.Tests
 {
-    /// <summary>The app head: its start and the page's simple requests (issue 7).</summary>
+    /// <summary>The app head: its start and the page's simple requests.</summary>
     public class AppStartTests
     {
         const string Portal = "LOAD https://portal.example:10987/WebApp/index.action";

@@ -2,7 +2,7 @@ using Xunit;
 
 namespace FenleLin.Tests
 {
-    /// <summary>Biometric sign-in (issue 9).</summary>
+    /// <summary>Biometric sign-in.</summary>
     public class BiometricTests
     {
         [Fact]

@@ -3,7 +3,7 @@ using Xunit;
 
 namespace FenleLin.Tests
 {
-    /// <summary>Door unlock (issue 11): the web service on this machine, the lock in range.</summary>
+    /// <summary>Door unlock: the web service on this machine, the lock in range.</summary>
     public class DoorTests
     {
         static string[] Unlock(int port, string message, params string[] settings) => AppRun.Lines(

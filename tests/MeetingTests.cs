@@ -3,7 +3,7 @@ using Xunit;
 
 namespace FenleLin.Tests
 {
-    /// <summary>Video meetings (issue 10).</summary>
+    /// <summary>Video meetings.</summary>
     public class MeetingTests
     {
         const string Room = "https://meet.example/room1";

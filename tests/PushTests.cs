@@ -3,7 +3,7 @@ using Xunit;
 
 namespace FenleLin.Tests
 {
-    /// <summary>Push notifications (issue 8).</summary>
+    /// <summary>Push notifications.</summary>
     public class PushTests
     {
         [Fact]
