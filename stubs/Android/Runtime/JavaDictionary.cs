@@ -20,20 +20,20 @@ namespace Android.Runtime {
 		internal Dictionary<JavaObject, JavaObject> Map => (Dictionary<JavaObject, JavaObject>) JavaVM.FromHandle (Handle).Value;
 		internal virtual Type KeyType => typeof (Java.Lang.Object);
 		internal virtual Type ValueType => typeof (Java.Lang.Object);
-		internal object K (JavaObject key) => JavaVM.ToManaged (key, KeyType);
-		internal object V (JavaObject value) => JavaVM.ToManaged (value, ValueType);
-		static JavaObject J (object value) => (JavaObject) JavaVM.ToJava (value);
+		internal object KeyOf (JavaObject key) => JavaVM.ToManaged (key, KeyType);
+		internal object ValueOf (JavaObject value) => JavaVM.ToManaged (value, ValueType);
+		static JavaObject JavaOf (object value) => (JavaObject) JavaVM.ToJava (value);
 
 		public int Count => Map.Count;
 		public bool IsFixedSize => false;
 		public bool IsReadOnly => false;
 		public bool IsSynchronized => false;
 		public object SyncRoot => this;
-		public ICollection Keys => Map.Keys.Select (K).ToList ();
-		public ICollection Values => Map.Values.Select (V).ToList ();
+		public ICollection Keys => Map.Keys.Select (KeyOf).ToList ();
+		public ICollection Values => Map.Values.Select (ValueOf).ToList ();
 		public object this [object key] {
-			get => Map.TryGetValue (J (key), out var v) ? V (v) : null;
-			set => Map [J (key)] = (JavaObject) JavaVM.ToJava (value);
+			get => Map.TryGetValue (JavaOf (key), out var v) ? ValueOf (v) : null;
+			set => Map [JavaOf (key)] = (JavaObject) JavaVM.ToJava (value);
 		}
 		public void Add (object key, object value)
 		{
@@ -42,10 +42,10 @@ namespace Android.Runtime {
 			this [key] = value;
 		}
 		public void Clear () => Map.Clear ();
-		public bool Contains (object key) => Map.ContainsKey (J (key));
-		public void Remove (object key) => Map.Remove (J (key));
+		public bool Contains (object key) => Map.ContainsKey (JavaOf (key));
+		public void Remove (object key) => Map.Remove (JavaOf (key));
 		public void CopyTo (Array array, int index) { foreach (DictionaryEntry e in this) array.SetValue (e, index++); }
-		public IDictionaryEnumerator GetEnumerator () => Map.ToDictionary (e => K (e.Key), e => V (e.Value)).GetEnumerator ();
+		public IDictionaryEnumerator GetEnumerator () => Map.ToDictionary (e => KeyOf (e.Key), e => ValueOf (e.Value)).GetEnumerator ();
 		IEnumerator IEnumerable.GetEnumerator () => GetEnumerator ();
 
 		public static IDictionary FromJniHandle (IntPtr handle, JniHandleOwnership transfer)
@@ -69,8 +69,8 @@ namespace Android.Runtime {
 		internal override Type ValueType => typeof (V);
 
 		public V this [K key] { get => TryGetValue (key, out var v) ? v : throw new KeyNotFoundException (); set => base [key] = value; }
-		public new ICollection<K> Keys => Map.Keys.Select (k => (K) K (k)).ToList ();
-		public new ICollection<V> Values => Map.Values.Select (v => (V) V (v)).ToList ();
+		public new ICollection<K> Keys => Map.Keys.Select (k => (K) KeyOf (k)).ToList ();
+		public new ICollection<V> Values => Map.Values.Select (v => (V) ValueOf (v)).ToList ();
 		public void Add (K key, V value) => base.Add (key, value);
 		public void Add (KeyValuePair<K, V> item) => Add (item.Key, item.Value);
 		public bool Contains (KeyValuePair<K, V> item) => TryGetValue (item.Key, out var v) && Equals (v, item.Value);
@@ -87,7 +87,7 @@ namespace Android.Runtime {
 		public new IEnumerator<KeyValuePair<K, V>> GetEnumerator ()
 		{
 			foreach (var e in Map.ToList ())
-				yield return new KeyValuePair<K, V> ((K) K (e.Key), (V) V (e.Value));
+				yield return new KeyValuePair<K, V> ((K) KeyOf (e.Key), (V) ValueOf (e.Value));
 		}
 
 		public static new IDictionary<K, V> FromJniHandle (IntPtr handle, JniHandleOwnership transfer)
