@@ -43,11 +43,10 @@ namespace StandIn {
 
 		static void Boxed (string name, string d, bool number)
 		{
-			var c = new JavaClass (name, number ? "java/lang/Number" : "java/lang/Object", "java/io/Serializable", "java/lang/Comparable")
+			JavaVM.Register (new JavaClass (name, number ? "java/lang/Number" : "java/lang/Object", "java/io/Serializable", "java/lang/Comparable")
 				.Constructor ("(" + d + ")V", (o, a) => o.Value = a [0])
 				.StaticMethod ("valueOf.(" + d + ")L" + name + ";", a => JavaVM.New (name, "(" + d + ")V", a [0]))
-				.Method ("toString.()Ljava/lang/String;", (o, a) => JavaVM.NewString (Text (o.Value)));
-			JavaVM.Register (c);
+				.Method ("toString.()Ljava/lang/String;", (o, a) => JavaVM.NewString (Text (o.Value))));
 		}
 
 		static string Text (object value) => value switch {

@@ -182,8 +182,7 @@ namespace StandIn {
 
 		public static object CallStatic (string className, string nameAndSignature, params object [] args)
 		{
-			var start = Class (className);
-			for (var c = start; c != null; c = Registered (c.Super))
+			for (var c = Class (className); c != null; c = Registered (c.Super))
 				if (c.StaticMethods.TryGetValue (nameAndSignature, out var body))
 					return body (args);
 			throw new Java.Lang.NoSuchMethodError (className + "." + nameAndSignature);
