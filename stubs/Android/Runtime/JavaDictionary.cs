@@ -33,7 +33,7 @@ namespace Android.Runtime {
 		public ICollection Values => Map.Values.Select (ValueOf).ToList ();
 		public object this [object key] {
 			get => Map.TryGetValue (JavaOf (key), out var v) ? ValueOf (v) : null;
-			set => Map [JavaOf (key)] = (JavaObject) JavaVM.ToJava (value);
+			set => Map [JavaOf (key)] = JavaOf (value);
 		}
 		public void Add (object key, object value)
 		{
