@@ -86,6 +86,7 @@ internal delegate void _JniMarshal_PPLZ_V (nint jnienv, nint klass, nint p0, boo
 internal delegate bool _JniMarshal_PPLZ_Z (nint jnienv, nint klass, nint p0, bool p1);
 internal delegate double _JniMarshal_PPL_D (nint jnienv, nint klass, nint p0);
 internal delegate int _JniMarshal_PPL_I (nint jnienv, nint klass, nint p0);
+internal delegate long _JniMarshal_PPL_J (nint jnienv, nint klass, nint p0);
 internal delegate nint _JniMarshal_PPL_L (nint jnienv, nint klass, nint p0);
 internal delegate void _JniMarshal_PPL_V (nint jnienv, nint klass, nint p0);
 internal delegate bool _JniMarshal_PPL_Z (nint jnienv, nint klass, nint p0);

@@ -16,8 +16,8 @@ namespace Com.Facebook.React.Fabric {
 		double GetDouble (string p0);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.facebook.react.fabric']/interface[@name='ReactNativeConfig']/method[@name='getInt64' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-		[global::Android.Runtime.Register ("getInt64", "(Ljava/lang/String;)I", "GetGetInt64_Ljava_lang_String_Handler:Com.Facebook.React.Fabric.IReactNativeConfigInvoker, react-native-0.61.5-galleno.2")]
-		int GetInt64 (string p0);
+		[global::Android.Runtime.Register ("getInt64", "(Ljava/lang/String;)J", "GetGetInt64_Ljava_lang_String_Handler:Com.Facebook.React.Fabric.IReactNativeConfigInvoker, react-native-0.61.5-galleno.2")]
+		long GetInt64 (string p0);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.facebook.react.fabric']/interface[@name='ReactNativeConfig']/method[@name='getString' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
 		[global::Android.Runtime.Register ("getString", "(Ljava/lang/String;)Ljava/lang/String;", "GetGetString_Ljava_lang_String_Handler:Com.Facebook.React.Fabric.IReactNativeConfigInvoker, react-native-0.61.5-galleno.2")]

@@ -103,11 +103,11 @@ namespace Com.Facebook.React.Fabric {
 		static Delegate GetGetInt64_Ljava_lang_String_Handler ()
 		{
 			if (cb_getInt64_Ljava_lang_String_ == null)
-				cb_getInt64_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_GetInt64_Ljava_lang_String_);
+				cb_getInt64_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_J) n_GetInt64_Ljava_lang_String_);
 			return cb_getInt64_Ljava_lang_String_;
 		}
 
-		static int n_GetInt64_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		static long n_GetInt64_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Fabric.IReactNativeConfig> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			var p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
@@ -116,14 +116,14 @@ namespace Com.Facebook.React.Fabric {
 #pragma warning restore 0169
 
 		IntPtr id_getInt64_Ljava_lang_String_;
-		public unsafe int GetInt64 (string p0)
+		public unsafe long GetInt64 (string p0)
 		{
 			if (id_getInt64_Ljava_lang_String_ == IntPtr.Zero)
-				id_getInt64_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "getInt64", "(Ljava/lang/String;)I");
+				id_getInt64_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "getInt64", "(Ljava/lang/String;)J");
 			IntPtr native_p0 = JNIEnv.NewString (p0);
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (native_p0);
-			var __ret = JNIEnv.CallIntMethod (Handle, id_getInt64_Ljava_lang_String_, __args);
+			var __ret = JNIEnv.CallLongMethod (Handle, id_getInt64_Ljava_lang_String_, __args);
 			JNIEnv.DeleteLocalRef (native_p0);
 			return __ret;
 		}
